@@ -1,0 +1,10 @@
+namespace ADMS12
+{
+    /// <summary>
+    /// One saved message held as plain text.
+    /// </summary>
+    public class MessageSave
+    {
+        public string Message { get; set; }
+    }
+}

@@ -1,0 +1,53 @@
+using System.Text;
+using System.Windows.Forms;
+
+namespace ADMS12
+{
+    /// <summary>
+    /// AIS局設定フォーム
+    /// </summary>
+    public partial class SetForm : Form
+    {
+        private Database db;
+        private DataForm cDataForm;
+
+        private int setDisplayFlag;
+
+        // Text -> RTF 文字コード変換クラス
+        private mojiConvert mojiConv = new mojiConvert();
+        private Encoding sjisEnc = Encoding.GetEncoding("Shift_JIS");
+
+
+        // リソースマネージャのローカライズ済みリソースを取得する
+        private System.Resources.ResourceManager resources = new System.Resources.ResourceManager("ADMS12.Strings", typeof(DataForm).Assembly);
+
+        /// <summary>
+        /// Both arrays hold 34 slots, index-matched: each callsign code box pairs with the
+        /// identifier combo box at the same index.
+        /// </summary>
+        private TextBox[] CallsignCodeArray = new TextBox[34];
+        private ComboBox[] CallsignSsIdArray = new ComboBox[34];
+
+        public SetForm()
+        {
+        }
+
+        /// <summary>
+        /// DataFormの設定を行う
+        /// </summary>
+        /// <param name="dataform"></param>
+        public SetForm(DataForm dataform)
+        {
+            // 初期化呼び出し
+            setDisplayFlag = 0;
+            // InitializeComponent must run before the DataForm link is made, so designer-created
+            // controls exist before anything here can touch them.
+            InitializeComponent();
+
+            cDataForm = dataform;
+            // Requires a non-null DataForm; the database comes from it, so this form shares the
+            // main window's database.
+            db = cDataForm.GetDB();
+        }
+    }
+}
