@@ -4,11 +4,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Resources;
 using System.Windows.Forms;
-using DBConnector.Interface;
-using DBConnector.Interface.Proxy.Simple;
-using DBConnector.Utility;
-using ADMS12.HistoryData;
-using ADMS12.Util;
 
 
 namespace ADMS12
