@@ -1,4 +1,7 @@
 using System;
+using System.IO;
+using System.IO.Ports;
+using System.Resources;
 using System.Windows.Forms;
 
 namespace ADMS12
@@ -18,6 +21,8 @@ namespace ADMS12
         private ToolStripMenuItem mnu_Settings;
 
         private DataForm dataForm;
+
+        private ResourceManager resources = new ResourceManager("ADMS12.Strings", typeof(DataForm).Assembly);
 
         public AdmsForm()
         {
@@ -49,6 +54,46 @@ namespace ADMS12
             mnu_ComWrite.Enabled = true;
         }
 
+        /// <summary>
+        /// 無線機との通信: a write sends the data with every setting put into the image; after a
+        /// read, the image's settings become the data.
+        /// </summary>
+        public void ComTransfer(bool isSend)
+        {
+            Database db = dataForm.GetDB();
+            // The settings go into the image first, so a failed read leaves the data as it was.
+            db.DataToBuffer();
+            using (SerialPort port = new SerialPort(Settings.Instance.PortName))
+            using (SerialProtocol sp = new SerialProtocol(port, this, dataForm, isSend))
+            {
+                try
+                {
+                    sp.PortOpen();
+                }
+                catch (IOException ex)
+                {
+                    MessageBox.Show(this, ex.Message, resources.GetString("ERRORMSG"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return;
+                }
+                sp.Run();
+                sp.ShowDialog(this);
+            }
+            if (!isSend)
+            {
+                db.BufferToData();
+            }
+        }
+
+        private void mnu_ComRead_Click(object sender, EventArgs e)
+        {
+            ComTransfer(false);
+        }
+
+        private void mnu_ComWrite_Click(object sender, EventArgs e)
+        {
+            ComTransfer(true);
+        }
+
         private void InitializeComponent()
         {
             this.menuStrip1 = new MenuStrip();
@@ -63,6 +108,8 @@ namespace ADMS12
             this.mnu_FileOpen.Enabled = false;
             this.mnu_FileSave.Enabled = false;
             this.mnu_ComWrite.Enabled = false;
+            this.mnu_ComRead.Click += new EventHandler(this.mnu_ComRead_Click);
+            this.mnu_ComWrite.Click += new EventHandler(this.mnu_ComWrite_Click);
             this.mnu_File.DropDownItems.AddRange(new ToolStripItem[] { this.mnu_FileOpen, this.mnu_FileSave });
             this.mnu_Radio.DropDownItems.AddRange(new ToolStripItem[] { this.mnu_ComRead, this.mnu_ComWrite });
             this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.mnu_File, this.mnu_Radio, this.mnu_Settings });
