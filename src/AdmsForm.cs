@@ -84,6 +84,76 @@ namespace ADMS12
             }
         }
 
+        /// <summary>
+        /// Saves the data to fileName, every setting put into the image first.
+        /// </summary>
+        public void SaveFile(string fileName)
+        {
+            Database db = dataForm.GetDB();
+            db.DataToBuffer();
+            File.WriteAllBytes(fileName, db.Buffer);
+        }
+
+        /// <summary>
+        /// Opens a data file: its image and settings become the data. A file of the wrong size or
+        /// header, or whose MaskID does not fit the language, gives an error and changes nothing.
+        /// </summary>
+        public bool OpenFile(string fileName)
+        {
+            byte[] buf = File.ReadAllBytes(fileName);
+            string error = null;
+            if (buf.Length != Database.BUFSIZE)
+            {
+                error = "FORMATERROR";
+            }
+            else
+            {
+                try
+                {
+                    if (!Database.IsCorrectHeader(buf))
+                    {
+                        error = "CPUTYPEERROR";
+                    }
+                }
+                catch (Database.AdmsDataFormatError)
+                {
+                    error = "FORMATERROR";
+                }
+            }
+            if (error != null)
+            {
+                MessageBox.Show(this, resources.GetString(error), resources.GetString("ERRORMSG"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return false;
+            }
+
+            Database db = dataForm.GetDB();
+            buf.CopyTo(db.Buffer, 0);
+            db.BufferToData();
+            return true;
+        }
+
+        private void mnu_FileOpen_Click(object sender, EventArgs e)
+        {
+            using (OpenFileDialog dlg = new OpenFileDialog())
+            {
+                if (dlg.ShowDialog(this) == DialogResult.OK)
+                {
+                    OpenFile(dlg.FileName);
+                }
+            }
+        }
+
+        private void mnu_FileSave_Click(object sender, EventArgs e)
+        {
+            using (SaveFileDialog dlg = new SaveFileDialog())
+            {
+                if (dlg.ShowDialog(this) == DialogResult.OK)
+                {
+                    SaveFile(dlg.FileName);
+                }
+            }
+        }
+
         private void mnu_ComRead_Click(object sender, EventArgs e)
         {
             ComTransfer(false);
@@ -108,6 +178,8 @@ namespace ADMS12
             this.mnu_FileOpen.Enabled = false;
             this.mnu_FileSave.Enabled = false;
             this.mnu_ComWrite.Enabled = false;
+            this.mnu_FileOpen.Click += new EventHandler(this.mnu_FileOpen_Click);
+            this.mnu_FileSave.Click += new EventHandler(this.mnu_FileSave_Click);
             this.mnu_ComRead.Click += new EventHandler(this.mnu_ComRead_Click);
             this.mnu_ComWrite.Click += new EventHandler(this.mnu_ComWrite_Click);
             this.mnu_File.DropDownItems.AddRange(new ToolStripItem[] { this.mnu_FileOpen, this.mnu_FileSave });
