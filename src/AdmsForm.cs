@@ -154,6 +154,14 @@ namespace ADMS12
             }
         }
 
+        private void mnu_Settings_Click(object sender, EventArgs e)
+        {
+            using (SetForm setForm = new SetForm(dataForm))
+            {
+                setForm.ShowDialog(this);
+            }
+        }
+
         private void mnu_ComRead_Click(object sender, EventArgs e)
         {
             ComTransfer(false);
@@ -182,6 +190,7 @@ namespace ADMS12
             this.mnu_FileSave.Click += new EventHandler(this.mnu_FileSave_Click);
             this.mnu_ComRead.Click += new EventHandler(this.mnu_ComRead_Click);
             this.mnu_ComWrite.Click += new EventHandler(this.mnu_ComWrite_Click);
+            this.mnu_Settings.Click += new EventHandler(this.mnu_Settings_Click);
             this.mnu_File.DropDownItems.AddRange(new ToolStripItem[] { this.mnu_FileOpen, this.mnu_FileSave });
             this.mnu_Radio.DropDownItems.AddRange(new ToolStripItem[] { this.mnu_ComRead, this.mnu_ComWrite });
             this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.mnu_File, this.mnu_Radio, this.mnu_Settings });

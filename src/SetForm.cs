@@ -13,6 +13,26 @@ namespace ADMS12
 
         private int setDisplayFlag;
 
+        private System.ComponentModel.IContainer components = null;
+
+        // True while the pager code check reverts a combo, so the nested event does nothing.
+        private bool lock_flg;
+
+        // Wires-X preset frequency limits for the destination, and the last accepted values.
+        private decimal PstFreq_VHF_Min;
+        private decimal PstFreq_VHF_Max;
+        private decimal PstFreq_UHF_Min;
+        private decimal PstFreq_UHF_Max;
+        private decimal oldPstFreqVHF;
+        private decimal oldPstFreqUHF;
+
+        // The "auto: smart" choice of cmb_AprsCommon_Auto, taken out while smart beaconing is off.
+        private readonly string APRS_BEACONTX_AUTO_SMART = new System.ComponentModel.ComponentResourceManager(typeof(SetForm)).GetString("cmb_AprsCommon_Auto.Items2");
+
+        // The WX grid's scan choices.
+        private readonly string WXSCANYES = tbl_WxChannel_Scan[0];
+        private readonly string WXSCANNO = tbl_WxChannel_Scan[1];
+
         // Text -> RTF 文字コード変換クラス
         private mojiConvert mojiConv = new mojiConvert();
         private Encoding sjisEnc = Encoding.GetEncoding("Shift_JIS");

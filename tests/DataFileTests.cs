@@ -1,8 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
-using System.Reflection;
-using System.Windows.Forms;
 using Xunit;
 
 namespace ADMS12.Tests
@@ -18,29 +15,9 @@ namespace ADMS12.Tests
             File.Delete(file);
         }
 
-        /// <summary>
-        /// Opens file through AdmsForm; returns the text of the error box it shows, if any.
-        /// </summary>
         private string Open()
         {
-            string message = null;
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox"));
-                if (box != null)
-                {
-                    timer.Stop();
-                    // Mono's message box draws its text from a private field.
-                    message = string.Join("|", box.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
-                        .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box)));
-                    box.Close();
-                }
-            };
-            timer.Start();
-            form.OpenFile(file);
-            timer.Dispose();
-            return message;
+            return Dialogs.CatchMessageBox(() => form.OpenFile(file));
         }
 
         [Fact]
