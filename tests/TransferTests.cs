@@ -73,9 +73,9 @@ namespace ADMS12.Tests
             return result;
         }
 
-        private Action Radio(string mode, int maskId = 1)
+        private Action Radio(string mode, int maskId = 1, int mtxPtn = 0, int verTbl = 0)
         {
-            return () => global::Radio.Radio.Main(new[] { mode, image, maskId.ToString(), "0", "0" });
+            return () => global::Radio.Radio.Main(new[] { mode, image, maskId.ToString(), mtxPtn.ToString(), verTbl.ToString() });
         }
 
         [Fact]
@@ -170,6 +170,24 @@ namespace ADMS12.Tests
                 {
                     File.Delete(log);
                 }
+            }
+        }
+
+        [Fact]
+        public void CheckVerTBLRefusesAnotherTableVersionAndAutoMtxPTNTakesTheRadios()
+        {
+            Debugger.Instance.CheckVerTBL = true;
+            Debugger.Instance.AutoMtxPTN = true;
+            try
+            {
+                Assert.Equal("Data format error.", Transfer(form, false, Radio("send", 1, 2, 5)));
+                Assert.Equal("Completed.", Transfer(form, false, Radio("send", 1, 2, 0)));
+                Assert.Equal(2, Settings.Instance.MtxPTN);
+            }
+            finally
+            {
+                Debugger.Instance.CheckVerTBL = false;
+                Debugger.Instance.AutoMtxPTN = false;
             }
         }
     }
