@@ -244,8 +244,8 @@ namespace ADMS12
 		#region イベント処理
 
 		/// <summary>
-		/// Runs when any of the fixed-position fields loses focus. Empty text is written back as
-		/// "0", and any parsed value is rewritten in plain form, so "07" becomes "7".
+		/// Runs when any of the fixed-position fields loses focus. Empty or non-numeric text is
+		/// written back as "0", and any parsed value is rewritten in plain form, so "07" becomes "7".
 		/// </summary>
 		private void txt_Leave(Object sender, EventArgs e)
 		{
@@ -256,7 +256,7 @@ namespace ADMS12
 				int val = 0;
 				if ((s != null) && (s != ""))
 				{
-					val = Int32.Parse(s);
+					Int32.TryParse(s, out val);
 					// Longitude degrees are kept in 0..179.
 					if (val < 0) { val = 0; }
 					else if (val > 179) { val = 179; }
@@ -273,7 +273,7 @@ namespace ADMS12
 				int val = 0;
 				if ((s != null) && (s != ""))
 				{
-					val = Int32.Parse(s);
+					Int32.TryParse(s, out val);
 					// Latitude degrees are kept in 0..89.
 					if (val < 0) { val = 0; }
 					else if (val > 89) { val = 89; }
@@ -291,7 +291,7 @@ namespace ADMS12
 				int val = 0;
 				if ((s != null) && (s != ""))
 				{
-					val = Int32.Parse(s);
+					Int32.TryParse(s, out val);
 					// Whole minutes are kept in 0..59.
 					if (val < 0) { val = 0; }
 					else if (val > 59) { val = 59; }
@@ -310,7 +310,7 @@ namespace ADMS12
 				if ((s != null) && (s != ""))
 				{
 					// This field is only reformatted, not clamped.
-					val = Int32.Parse(s);
+					Int32.TryParse(s, out val);
 					tb.Text = val.ToString();
 				}
 				else

@@ -155,7 +155,7 @@ namespace ADMS12.Tests
             Open();
             string[,] cases = { { "txt_MyPosition_FixedLatDD", "95", "89" }, { "txt_MyPosition_FixedLonDD", "200", "179" },
                                 { "txt_MyPosition_FixedLatMM1", "75", "59" }, { "txt_MyPosition_FixedLonMM2", "07", "7" },
-                                { "txt_MyPosition_FixedLonMM1", "", "0" } };
+                                { "txt_MyPosition_FixedLonMM1", "", "0" }, { "txt_MyPosition_FixedLatMM2", "1a", "0" } };
             for (int i = 0; i < cases.GetLength(0); i++)
             {
                 TextBox txt = Get<TextBox>(cases[i, 0]);
