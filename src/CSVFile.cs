@@ -113,7 +113,14 @@ namespace ADMS12
                     string[] s = dataList[row];
                     for (int col = 0; col < s.Length; col++)
                     {
-                        sr.Write(s[col]);
+                        string field = s[col];
+                        // A field holding a delimiter, quote or line break is quoted, its quotes
+                        // doubled, so that Read gives it back whole.
+                        if ((field != null) && (field.IndexOfAny(new[] { ',', '"', '\r', '\n' }) >= 0))
+                        {
+                            field = "\"" + field.Replace("\"", "\"\"") + "\"";
+                        }
+                        sr.Write(field);
                         if (col != s.Length - 1)
                         {
                             sr.Write(",");

@@ -9,7 +9,8 @@ namespace ADMS12.Tests
         public void WriteThenReadGivesBackRowsOfDifferentLengths()
         {
             string path = Path.GetTempFileName();
-            string[][] rows = { new[] { "a", "b", "c" }, new[] { "d" }, new[] { "e", "f" } };
+            string[][] rows = { new[] { "a", "b", "c" }, new[] { "d" }, new[] { "e", "f" },
+                                new[] { "g,h", "say \"hi\"", "two\nlines" } };
             CSVFile csv = new CSVFile { FileName = path, Data = rows };
             Assert.True(csv.Write());
 
