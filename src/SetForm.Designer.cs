@@ -1,893 +1,828 @@
+#region Usings
+
 using System;
 using System.ComponentModel;
+using System.Diagnostics;
 using System.Drawing;
+using System.IO.Ports;
 using System.Windows.Forms;
 
-namespace ADMS12
+#endregion
+
+namespace ADMS12;
+
+public partial class SetForm : Form
 {
-	public partial class SetForm : Form
-	{
-		private void InitializeComponentPart2()
-		{
-			ComponentResourceManager resources = new ComponentResourceManager(typeof(SetForm));
-			DataGridViewCellStyle DataGridViewCellStyle1 = new DataGridViewCellStyle();
-			WxCh_Scan.Items.AddRange(new object[] {
-	WXSCANYES,
-	WXSCANNO
-});
-			WxCh_Scan.Name = "WxCh_Scan";
-			WxCh_Scan.Resizable = DataGridViewTriState.False;
-			this.grb_Data.Controls.Add(this.grb_Data_DataSquelch);
-			this.grb_Data.Controls.Add(this.grb_Data_DataSpeedSelect);
-			this.grb_Data.Controls.Add(this.grb_Data_DataBandSelect);
-			this.grb_Data.Controls.Add(this.grb_ComportSettingData);
-			resources.ApplyResources(this.grb_Data, "grb_Data");
-			this.grb_Data.Name = "grb_Data";
-			this.grb_Data.TabStop = false;
-			this.grb_Data_DataSquelch.Controls.Add(this.lbl_Data_DSqlcTx);
-			this.grb_Data_DataSquelch.Controls.Add(this.lbl_Data_DSqlcData);
-			this.grb_Data_DataSquelch.Controls.Add(this.lbl_Data_DSqlcAprs);
-			this.grb_Data_DataSquelch.Controls.Add(this.cmb_Data_DSqlcTx);
-			this.grb_Data_DataSquelch.Controls.Add(this.cmb_Data_DSqlcData);
-			this.grb_Data_DataSquelch.Controls.Add(this.cmb_Data_DSqlcAprs);
-			resources.ApplyResources(this.grb_Data_DataSquelch, "grb_Data_DataSquelch");
-			this.grb_Data_DataSquelch.Name = "grb_Data_DataSquelch";
-			this.grb_Data_DataSquelch.TabStop = false;
-			resources.ApplyResources(this.lbl_Data_DSqlcTx, "lbl_Data_DSqlcTx");
-			this.lbl_Data_DSqlcTx.Name = "lbl_Data_DSqlcTx";
-			resources.ApplyResources(this.lbl_Data_DSqlcData, "lbl_Data_DSqlcData");
-			this.lbl_Data_DSqlcData.Name = "lbl_Data_DSqlcData";
-			resources.ApplyResources(this.lbl_Data_DSqlcAprs, "lbl_Data_DSqlcAprs");
-			this.lbl_Data_DSqlcAprs.Name = "lbl_Data_DSqlcAprs";
-			this.cmb_Data_DSqlcTx.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Data_DSqlcTx, "cmb_Data_DSqlcTx");
-			this.cmb_Data_DSqlcTx.FormattingEnabled = true;
-			this.cmb_Data_DSqlcTx.Items.AddRange(new object[] {
-	resources.GetString("cmb_Data_DSqlcTx.Items"),
-	resources.GetString("cmb_Data_DSqlcTx.Items1")
-});
-			this.cmb_Data_DSqlcTx.Name = "cmb_Data_DSqlcTx";
-			this.cmb_Data_DSqlcData.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Data_DSqlcData, "cmb_Data_DSqlcData");
-			this.cmb_Data_DSqlcData.FormattingEnabled = true;
-			this.cmb_Data_DSqlcData.Items.AddRange(new object[] {
-	resources.GetString("cmb_Data_DSqlcData.Items"),
-	resources.GetString("cmb_Data_DSqlcData.Items1")
-});
-			this.cmb_Data_DSqlcData.Name = "cmb_Data_DSqlcData";
-			this.cmb_Data_DSqlcAprs.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Data_DSqlcAprs, "cmb_Data_DSqlcAprs");
-			this.cmb_Data_DSqlcAprs.FormattingEnabled = true;
-			this.cmb_Data_DSqlcAprs.Items.AddRange(new object[] {
-	resources.GetString("cmb_Data_DSqlcAprs.Items"),
-	resources.GetString("cmb_Data_DSqlcAprs.Items1")
-});
-			this.cmb_Data_DSqlcAprs.Name = "cmb_Data_DSqlcAprs";
-			this.grb_Data_DataSpeedSelect.Controls.Add(this.lbl_Data_DSpeedData);
-			this.grb_Data_DataSpeedSelect.Controls.Add(this.lbl_Data_DSpeedAprs);
-			this.grb_Data_DataSpeedSelect.Controls.Add(this.cmb_Data_DSpeedData);
-			this.grb_Data_DataSpeedSelect.Controls.Add(this.cmb_Data_DSpeedAprs);
-			resources.ApplyResources(this.grb_Data_DataSpeedSelect, "grb_Data_DataSpeedSelect");
-			this.grb_Data_DataSpeedSelect.Name = "grb_Data_DataSpeedSelect";
-			this.grb_Data_DataSpeedSelect.TabStop = false;
-			resources.ApplyResources(this.lbl_Data_DSpeedData, "lbl_Data_DSpeedData");
-			this.lbl_Data_DSpeedData.Name = "lbl_Data_DSpeedData";
-			resources.ApplyResources(this.lbl_Data_DSpeedAprs, "lbl_Data_DSpeedAprs");
-			this.lbl_Data_DSpeedAprs.Name = "lbl_Data_DSpeedAprs";
-			this.cmb_Data_DSpeedData.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Data_DSpeedData, "cmb_Data_DSpeedData");
-			this.cmb_Data_DSpeedData.FormattingEnabled = true;
-			this.cmb_Data_DSpeedData.Items.AddRange(new object[] {
-	resources.GetString("cmb_Data_DSpeedData.Items"),
-	resources.GetString("cmb_Data_DSpeedData.Items1")
-});
-			this.cmb_Data_DSpeedData.Name = "cmb_Data_DSpeedData";
-			this.cmb_Data_DSpeedAprs.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Data_DSpeedAprs, "cmb_Data_DSpeedAprs");
-			this.cmb_Data_DSpeedAprs.FormattingEnabled = true;
-			this.cmb_Data_DSpeedAprs.Items.AddRange(new object[] {
-	resources.GetString("cmb_Data_DSpeedAprs.Items"),
-	resources.GetString("cmb_Data_DSpeedAprs.Items1")
-});
-			this.cmb_Data_DSpeedAprs.Name = "cmb_Data_DSpeedAprs";
-			this.grb_Data_DataBandSelect.Controls.Add(this.lbl_Data_DBandData);
-			this.grb_Data_DataBandSelect.Controls.Add(this.lbl_Data_DBandAprs);
-			this.grb_Data_DataBandSelect.Controls.Add(this.cmb_Data_DBandData);
-			this.grb_Data_DataBandSelect.Controls.Add(this.cmb_Data_DBandAprs);
-			resources.ApplyResources(this.grb_Data_DataBandSelect, "grb_Data_DataBandSelect");
-			this.grb_Data_DataBandSelect.Name = "grb_Data_DataBandSelect";
-			this.grb_Data_DataBandSelect.TabStop = false;
-			resources.ApplyResources(this.lbl_Data_DBandData, "lbl_Data_DBandData");
-			this.lbl_Data_DBandData.Name = "lbl_Data_DBandData";
-			resources.ApplyResources(this.lbl_Data_DBandAprs, "lbl_Data_DBandAprs");
-			this.lbl_Data_DBandAprs.Name = "lbl_Data_DBandAprs";
-			this.cmb_Data_DBandData.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Data_DBandData, "cmb_Data_DBandData");
-			this.cmb_Data_DBandData.FormattingEnabled = true;
-			this.cmb_Data_DBandData.Items.AddRange(new object[] {
-	resources.GetString("cmb_Data_DBandData.Items"),
-	resources.GetString("cmb_Data_DBandData.Items1"),
-	resources.GetString("cmb_Data_DBandData.Items2"),
-	resources.GetString("cmb_Data_DBandData.Items3"),
-	resources.GetString("cmb_Data_DBandData.Items4"),
-	resources.GetString("cmb_Data_DBandData.Items5")
-});
-			this.cmb_Data_DBandData.Name = "cmb_Data_DBandData";
-			this.cmb_Data_DBandAprs.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Data_DBandAprs, "cmb_Data_DBandAprs");
-			this.cmb_Data_DBandAprs.FormattingEnabled = true;
-			this.cmb_Data_DBandAprs.Items.AddRange(new object[] {
-	resources.GetString("cmb_Data_DBandAprs.Items"),
-	resources.GetString("cmb_Data_DBandAprs.Items1"),
-	resources.GetString("cmb_Data_DBandAprs.Items2"),
-	resources.GetString("cmb_Data_DBandAprs.Items3"),
-	resources.GetString("cmb_Data_DBandAprs.Items4"),
-	resources.GetString("cmb_Data_DBandAprs.Items5")
-});
-			this.cmb_Data_DBandAprs.Name = "cmb_Data_DBandAprs";
-			this.grb_ComportSettingData.Controls.Add(this.lbl_Data_ComOutput);
-			this.grb_ComportSettingData.Controls.Add(this.cmb_Data_ComSpeed);
-			this.grb_ComportSettingData.Controls.Add(this.lbl_Data_ComWpFilter);
-			this.grb_ComportSettingData.Controls.Add(this.lbl_Data_ComWpFormat);
-			this.grb_ComportSettingData.Controls.Add(this.cmb_Data_ComOutput);
-			this.grb_ComportSettingData.Controls.Add(this.cmb_Data_ComWpFilter);
-			this.grb_ComportSettingData.Controls.Add(this.cmb_Data_ComWpFormat);
-			this.grb_ComportSettingData.Controls.Add(this.lbl_Data_ComSpeed);
-			resources.ApplyResources(this.grb_ComportSettingData, "grb_ComportSettingData");
-			this.grb_ComportSettingData.Name = "grb_ComportSettingData";
-			this.grb_ComportSettingData.TabStop = false;
-			resources.ApplyResources(this.lbl_Data_ComOutput, "lbl_Data_ComOutput");
-			this.lbl_Data_ComOutput.Name = "lbl_Data_ComOutput";
-			this.cmb_Data_ComSpeed.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Data_ComSpeed, "cmb_Data_ComSpeed");
-			this.cmb_Data_ComSpeed.FormattingEnabled = true;
-			this.cmb_Data_ComSpeed.Items.AddRange(new object[] {
-	resources.GetString("cmb_Data_ComSpeed.Items"),
-	resources.GetString("cmb_Data_ComSpeed.Items1"),
-	resources.GetString("cmb_Data_ComSpeed.Items2"),
-	resources.GetString("cmb_Data_ComSpeed.Items3"),
-	resources.GetString("cmb_Data_ComSpeed.Items4")
-});
-			this.cmb_Data_ComSpeed.Name = "cmb_Data_ComSpeed";
-			resources.ApplyResources(this.lbl_Data_ComWpFilter, "lbl_Data_ComWpFilter");
-			this.lbl_Data_ComWpFilter.Name = "lbl_Data_ComWpFilter";
-			resources.ApplyResources(this.lbl_Data_ComWpFormat, "lbl_Data_ComWpFormat");
-			this.lbl_Data_ComWpFormat.Name = "lbl_Data_ComWpFormat";
-			this.cmb_Data_ComOutput.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Data_ComOutput, "cmb_Data_ComOutput");
-			this.cmb_Data_ComOutput.FormattingEnabled = true;
-			this.cmb_Data_ComOutput.Items.AddRange(new object[] {
-	resources.GetString("cmb_Data_ComOutput.Items"),
-	resources.GetString("cmb_Data_ComOutput.Items1"),
-	resources.GetString("cmb_Data_ComOutput.Items2"),
-	resources.GetString("cmb_Data_ComOutput.Items3")
-});
-			this.cmb_Data_ComOutput.Name = "cmb_Data_ComOutput";
-			this.cmb_Data_ComWpFilter.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Data_ComWpFilter, "cmb_Data_ComWpFilter");
-			this.cmb_Data_ComWpFilter.FormattingEnabled = true;
-			this.cmb_Data_ComWpFilter.Items.AddRange(new object[] {
-	resources.GetString("cmb_Data_ComWpFilter.Items"),
-	resources.GetString("cmb_Data_ComWpFilter.Items1"),
-	resources.GetString("cmb_Data_ComWpFilter.Items2"),
-	resources.GetString("cmb_Data_ComWpFilter.Items3"),
-	resources.GetString("cmb_Data_ComWpFilter.Items4"),
-	resources.GetString("cmb_Data_ComWpFilter.Items5"),
-	resources.GetString("cmb_Data_ComWpFilter.Items6"),
-	resources.GetString("cmb_Data_ComWpFilter.Items7"),
-	resources.GetString("cmb_Data_ComWpFilter.Items8"),
-	resources.GetString("cmb_Data_ComWpFilter.Items9")
-});
-			this.cmb_Data_ComWpFilter.Name = "cmb_Data_ComWpFilter";
-			this.cmb_Data_ComWpFormat.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Data_ComWpFormat, "cmb_Data_ComWpFormat");
-			this.cmb_Data_ComWpFormat.FormattingEnabled = true;
-			this.cmb_Data_ComWpFormat.Items.AddRange(new object[] {
-	resources.GetString("cmb_Data_ComWpFormat.Items"),
-	resources.GetString("cmb_Data_ComWpFormat.Items1"),
-	resources.GetString("cmb_Data_ComWpFormat.Items2"),
-	resources.GetString("cmb_Data_ComWpFormat.Items3")
-});
-			this.cmb_Data_ComWpFormat.Name = "cmb_Data_ComWpFormat";
-			resources.ApplyResources(this.lbl_Data_ComSpeed, "lbl_Data_ComSpeed");
-			this.lbl_Data_ComSpeed.Name = "lbl_Data_ComSpeed";
-			this.grb_Option.Controls.Add(this.grb_Option_VoiceMemory);
-			this.grb_Option.Controls.Add(this.grb_UsbCamera);
-			this.grb_Option.Controls.Add(this.grp_Bluetooth);
-			resources.ApplyResources(this.grb_Option, "grb_Option");
-			this.grb_Option.Name = "grb_Option";
-			this.grb_Option.TabStop = false;
-			this.grb_Option_VoiceMemory.Controls.Add(this.cmb_Option_RxMute);
-			this.grb_Option_VoiceMemory.Controls.Add(this.lbl_Option_RxMute);
-			this.grb_Option_VoiceMemory.Controls.Add(this.cmb_Option_VcMemVlm);
-			this.grb_Option_VoiceMemory.Controls.Add(this.lbl_Option_VcMemVlm);
-			this.grb_Option_VoiceMemory.Controls.Add(this.cmb_Option_VcMemLng);
-			this.grb_Option_VoiceMemory.Controls.Add(this.lbl_Option_VcMemLng);
-			this.grb_Option_VoiceMemory.Controls.Add(this.cmb_Option_VcMemAnnc);
-			this.grb_Option_VoiceMemory.Controls.Add(this.lbl_Option_VcMemAnnc);
-			this.grb_Option_VoiceMemory.Controls.Add(this.cmb_Option_VcMemPR);
-			this.grb_Option_VoiceMemory.Controls.Add(this.lbl_Option_VcMemPR);
-			resources.ApplyResources(this.grb_Option_VoiceMemory, "grb_Option_VoiceMemory");
-			this.grb_Option_VoiceMemory.Name = "grb_Option_VoiceMemory";
-			this.grb_Option_VoiceMemory.TabStop = false;
-			this.cmb_Option_RxMute.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Option_RxMute, "cmb_Option_RxMute");
-			this.cmb_Option_RxMute.FormattingEnabled = true;
-			this.cmb_Option_RxMute.Items.AddRange(new object[] {
-	resources.GetString("cmb_Option_RxMute.Items"),
-	resources.GetString("cmb_Option_RxMute.Items1")
-});
-			this.cmb_Option_RxMute.Name = "cmb_Option_RxMute";
-			resources.ApplyResources(this.lbl_Option_RxMute, "lbl_Option_RxMute");
-			this.lbl_Option_RxMute.Name = "lbl_Option_RxMute";
-			this.cmb_Option_VcMemVlm.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Option_VcMemVlm, "cmb_Option_VcMemVlm");
-			this.cmb_Option_VcMemVlm.FormattingEnabled = true;
-			this.cmb_Option_VcMemVlm.Items.AddRange(new object[] {
-	resources.GetString("cmb_Option_VcMemVlm.Items"),
-	resources.GetString("cmb_Option_VcMemVlm.Items1"),
-	resources.GetString("cmb_Option_VcMemVlm.Items2")
-});
-			this.cmb_Option_VcMemVlm.Name = "cmb_Option_VcMemVlm";
-			resources.ApplyResources(this.lbl_Option_VcMemVlm, "lbl_Option_VcMemVlm");
-			this.lbl_Option_VcMemVlm.Name = "lbl_Option_VcMemVlm";
-			this.cmb_Option_VcMemLng.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Option_VcMemLng, "cmb_Option_VcMemLng");
-			this.cmb_Option_VcMemLng.FormattingEnabled = true;
-			this.cmb_Option_VcMemLng.Items.AddRange(new object[] {
-	resources.GetString("cmb_Option_VcMemLng.Items"),
-	resources.GetString("cmb_Option_VcMemLng.Items1")
-});
-			this.cmb_Option_VcMemLng.Name = "cmb_Option_VcMemLng";
-			resources.ApplyResources(this.lbl_Option_VcMemLng, "lbl_Option_VcMemLng");
-			this.lbl_Option_VcMemLng.Name = "lbl_Option_VcMemLng";
-			this.cmb_Option_VcMemAnnc.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Option_VcMemAnnc, "cmb_Option_VcMemAnnc");
-			this.cmb_Option_VcMemAnnc.FormattingEnabled = true;
-			this.cmb_Option_VcMemAnnc.Items.AddRange(new object[] {
-	resources.GetString("cmb_Option_VcMemAnnc.Items"),
-	resources.GetString("cmb_Option_VcMemAnnc.Items1"),
-	resources.GetString("cmb_Option_VcMemAnnc.Items2")
-});
-			this.cmb_Option_VcMemAnnc.Name = "cmb_Option_VcMemAnnc";
-			resources.ApplyResources(this.lbl_Option_VcMemAnnc, "lbl_Option_VcMemAnnc");
-			this.lbl_Option_VcMemAnnc.Name = "lbl_Option_VcMemAnnc";
-			this.cmb_Option_VcMemPR.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Option_VcMemPR, "cmb_Option_VcMemPR");
-			this.cmb_Option_VcMemPR.FormattingEnabled = true;
-			this.cmb_Option_VcMemPR.Items.AddRange(new object[] {
-	resources.GetString("cmb_Option_VcMemPR.Items"),
-	resources.GetString("cmb_Option_VcMemPR.Items1")
-});
-			this.cmb_Option_VcMemPR.Name = "cmb_Option_VcMemPR";
-			resources.ApplyResources(this.lbl_Option_VcMemPR, "lbl_Option_VcMemPR");
-			this.lbl_Option_VcMemPR.Name = "lbl_Option_VcMemPR";
-			this.grb_UsbCamera.Controls.Add(this.cmb_UsbCamera_Quality);
-			this.grb_UsbCamera.Controls.Add(this.lbl_UsbCamera_Quality);
-			this.grb_UsbCamera.Controls.Add(this.cmb_UsbCamera_Size);
-			this.grb_UsbCamera.Controls.Add(this.lbl_UsbCamera_Siza);
-			resources.ApplyResources(this.grb_UsbCamera, "grb_UsbCamera");
-			this.grb_UsbCamera.Name = "grb_UsbCamera";
-			this.grb_UsbCamera.TabStop = false;
-			this.cmb_UsbCamera_Quality.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_UsbCamera_Quality, "cmb_UsbCamera_Quality");
-			this.cmb_UsbCamera_Quality.FormattingEnabled = true;
-			this.cmb_UsbCamera_Quality.Items.AddRange(new object[] {
-	resources.GetString("cmb_UsbCamera_Quality.Items"),
-	resources.GetString("cmb_UsbCamera_Quality.Items1"),
-	resources.GetString("cmb_UsbCamera_Quality.Items2")
-});
-			this.cmb_UsbCamera_Quality.Name = "cmb_UsbCamera_Quality";
-			resources.ApplyResources(this.lbl_UsbCamera_Quality, "lbl_UsbCamera_Quality");
-			this.lbl_UsbCamera_Quality.Name = "lbl_UsbCamera_Quality";
-			this.cmb_UsbCamera_Size.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_UsbCamera_Size, "cmb_UsbCamera_Size");
-			this.cmb_UsbCamera_Size.FormattingEnabled = true;
-			this.cmb_UsbCamera_Size.Items.AddRange(new object[] {
-	resources.GetString("cmb_UsbCamera_Size.Items"),
-	resources.GetString("cmb_UsbCamera_Size.Items1")
-});
-			this.cmb_UsbCamera_Size.Name = "cmb_UsbCamera_Size";
-			resources.ApplyResources(this.lbl_UsbCamera_Siza, "lbl_UsbCamera_Siza");
-			this.lbl_UsbCamera_Siza.Name = "lbl_UsbCamera_Siza";
-			this.grp_Bluetooth.Controls.Add(this.cmb_Bluetooth_Save);
-			this.grp_Bluetooth.Controls.Add(this.lbl_Bluetooth_Save);
-			this.grp_Bluetooth.Controls.Add(this.cmb_Bluetooth_Power);
-			this.grp_Bluetooth.Controls.Add(this.lbl_Bluetooth_Power);
-			resources.ApplyResources(this.grp_Bluetooth, "grp_Bluetooth");
-			this.grp_Bluetooth.Name = "grp_Bluetooth";
-			this.grp_Bluetooth.TabStop = false;
-			this.cmb_Bluetooth_Save.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Bluetooth_Save, "cmb_Bluetooth_Save");
-			this.cmb_Bluetooth_Save.FormattingEnabled = true;
-			this.cmb_Bluetooth_Save.Items.AddRange(new object[] {
-	resources.GetString("cmb_Bluetooth_Save.Items"),
-	resources.GetString("cmb_Bluetooth_Save.Items1")
-});
-			this.cmb_Bluetooth_Save.Name = "cmb_Bluetooth_Save";
-			resources.ApplyResources(this.lbl_Bluetooth_Save, "lbl_Bluetooth_Save");
-			this.lbl_Bluetooth_Save.Name = "lbl_Bluetooth_Save";
-			this.cmb_Bluetooth_Power.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Bluetooth_Power, "cmb_Bluetooth_Power");
-			this.cmb_Bluetooth_Power.FormattingEnabled = true;
-			this.cmb_Bluetooth_Power.Items.AddRange(new object[] {
-	resources.GetString("cmb_Bluetooth_Power.Items"),
-	resources.GetString("cmb_Bluetooth_Power.Items1")
-});
-			this.cmb_Bluetooth_Power.Name = "cmb_Bluetooth_Power";
-			resources.ApplyResources(this.lbl_Bluetooth_Power, "lbl_Bluetooth_Power");
-			this.lbl_Bluetooth_Power.Name = "lbl_Bluetooth_Power";
-			this.grb_Scan.Controls.Add(this.cmb_Scan_ScanRsmB);
-			this.grb_Scan.Controls.Add(this.lbl_Scan_ScanRsmB);
-			this.grb_Scan.Controls.Add(this.cmb_Scan_ScanRsmA);
-			this.grb_Scan.Controls.Add(this.lbl_Scan_ScanRsmA);
-			resources.ApplyResources(this.grb_Scan, "grb_Scan");
-			this.grb_Scan.Name = "grb_Scan";
-			this.grb_Scan.TabStop = false;
-			this.cmb_Scan_ScanRsmB.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Scan_ScanRsmB, "cmb_Scan_ScanRsmB");
-			this.cmb_Scan_ScanRsmB.FormattingEnabled = true;
-			this.cmb_Scan_ScanRsmB.Items.AddRange(new object[] {
-	resources.GetString("cmb_Scan_ScanRsmB.Items"),
-	resources.GetString("cmb_Scan_ScanRsmB.Items1"),
-	resources.GetString("cmb_Scan_ScanRsmB.Items2"),
-	resources.GetString("cmb_Scan_ScanRsmB.Items3"),
-	resources.GetString("cmb_Scan_ScanRsmB.Items4")
-});
-			this.cmb_Scan_ScanRsmB.Name = "cmb_Scan_ScanRsmB";
-			resources.ApplyResources(this.lbl_Scan_ScanRsmB, "lbl_Scan_ScanRsmB");
-			this.lbl_Scan_ScanRsmB.Name = "lbl_Scan_ScanRsmB";
-			this.cmb_Scan_ScanRsmA.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Scan_ScanRsmA, "cmb_Scan_ScanRsmA");
-			this.cmb_Scan_ScanRsmA.FormattingEnabled = true;
-			this.cmb_Scan_ScanRsmA.Items.AddRange(new object[] {
-	resources.GetString("cmb_Scan_ScanRsmA.Items"),
-	resources.GetString("cmb_Scan_ScanRsmA.Items1"),
-	resources.GetString("cmb_Scan_ScanRsmA.Items2"),
-	resources.GetString("cmb_Scan_ScanRsmA.Items3"),
-	resources.GetString("cmb_Scan_ScanRsmA.Items4")
-});
-			this.cmb_Scan_ScanRsmA.Name = "cmb_Scan_ScanRsmA";
-			resources.ApplyResources(this.lbl_Scan_ScanRsmA, "lbl_Scan_ScanRsmA");
-			this.lbl_Scan_ScanRsmA.Name = "lbl_Scan_ScanRsmA";
-			this.grb_Signaling.Controls.Add(this.grp_Signaling_Pager);
-			this.grb_Signaling.Controls.Add(this.lbl_Signaling_WxAlart);
-			this.grb_Signaling.Controls.Add(this.lbl_Signaling_AutDialer);
-			this.grb_Signaling.Controls.Add(this.lbl_Signaling_BellB);
-			this.grb_Signaling.Controls.Add(this.lbl_Signaling_BellA);
-			this.grb_Signaling.Controls.Add(this.lbl_Signaling_SqlExpansion);
-			this.grb_Signaling.Controls.Add(this.cmb_Signaling_WxAlart);
-			this.grb_Signaling.Controls.Add(this.cmb_Signaling_AutDialer);
-			this.grb_Signaling.Controls.Add(this.cmb_Signaling_BellB);
-			this.grb_Signaling.Controls.Add(this.cmb_Signaling_BellA);
-			this.grb_Signaling.Controls.Add(this.cmb_Signaling_SqlExpansion);
-			resources.ApplyResources(this.grb_Signaling, "grb_Signaling");
-			this.grb_Signaling.Name = "grb_Signaling";
-			this.grb_Signaling.TabStop = false;
-			this.grp_Signaling_Pager.Controls.Add(this.cmb_Signaling_Pager_RxCode2);
-			this.grp_Signaling_Pager.Controls.Add(this.cmb_Signaling_Pager_TxCode2);
-			this.grp_Signaling_Pager.Controls.Add(this.cmb_Signaling_Pager_TxCode1);
-			this.grp_Signaling_Pager.Controls.Add(this.lbl_Signaling_Pager_TxCode);
-			this.grp_Signaling_Pager.Controls.Add(this.cmb_Signaling_Pager_RxCode1);
-			this.grp_Signaling_Pager.Controls.Add(this.lbl_Signaling_Pager_RxCode);
-			resources.ApplyResources(this.grp_Signaling_Pager, "grp_Signaling_Pager");
-			this.grp_Signaling_Pager.Name = "grp_Signaling_Pager";
-			this.grp_Signaling_Pager.TabStop = false;
-			this.cmb_Signaling_Pager_RxCode2.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Signaling_Pager_RxCode2, "cmb_Signaling_Pager_RxCode2");
-			this.cmb_Signaling_Pager_RxCode2.FormattingEnabled = true;
-			this.cmb_Signaling_Pager_RxCode2.Items.AddRange(new object[] {
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items1"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items2"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items3"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items4"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items5"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items6"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items7"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items8"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items9"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items10"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items11"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items12"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items13"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items14"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items15"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items16"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items17"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items18"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items19"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items20"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items21"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items22"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items23"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items24"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items25"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items26"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items27"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items28"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items29"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items30"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items31"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items32"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items33"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items34"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items35"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items36"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items37"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items38"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items39"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items40"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items41"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items42"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items43"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items44"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items45"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items46"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items47"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items48"),
-	resources.GetString("cmb_Signaling_Pager_RxCode2.Items49")
-});
-			this.cmb_Signaling_Pager_RxCode2.Name = "cmb_Signaling_Pager_RxCode2";
-			this.cmb_Signaling_Pager_RxCode2.SelectedIndexChanged += new EventHandler(this.cmb_SelectedIndexChanged);
-			this.cmb_Signaling_Pager_TxCode2.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Signaling_Pager_TxCode2, "cmb_Signaling_Pager_TxCode2");
-			this.cmb_Signaling_Pager_TxCode2.FormattingEnabled = true;
-			this.cmb_Signaling_Pager_TxCode2.Items.AddRange(new object[] {
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items1"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items2"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items3"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items4"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items5"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items6"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items7"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items8"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items9"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items10"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items11"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items12"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items13"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items14"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items15"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items16"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items17"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items18"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items19"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items20"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items21"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items22"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items23"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items24"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items25"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items26"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items27"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items28"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items29"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items30"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items31"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items32"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items33"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items34"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items35"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items36"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items37"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items38"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items39"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items40"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items41"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items42"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items43"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items44"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items45"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items46"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items47"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items48"),
-	resources.GetString("cmb_Signaling_Pager_TxCode2.Items49")
-});
-			this.cmb_Signaling_Pager_TxCode2.Name = "cmb_Signaling_Pager_TxCode2";
-			this.cmb_Signaling_Pager_TxCode2.SelectedIndexChanged += new EventHandler(this.cmb_SelectedIndexChanged);
-			this.cmb_Signaling_Pager_TxCode1.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Signaling_Pager_TxCode1, "cmb_Signaling_Pager_TxCode1");
-			this.cmb_Signaling_Pager_TxCode1.FormattingEnabled = true;
-			this.cmb_Signaling_Pager_TxCode1.Items.AddRange(new object[] {
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items1"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items2"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items3"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items4"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items5"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items6"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items7"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items8"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items9"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items10"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items11"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items12"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items13"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items14"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items15"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items16"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items17"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items18"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items19"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items20"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items21"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items22"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items23"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items24"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items25"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items26"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items27"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items28"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items29"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items30"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items31"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items32"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items33"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items34"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items35"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items36"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items37"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items38"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items39"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items40"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items41"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items42"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items43"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items44"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items45"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items46"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items47"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items48"),
-	resources.GetString("cmb_Signaling_Pager_TxCode1.Items49")
-});
-			this.cmb_Signaling_Pager_TxCode1.Name = "cmb_Signaling_Pager_TxCode1";
-			this.cmb_Signaling_Pager_TxCode1.SelectedIndexChanged += new EventHandler(this.cmb_SelectedIndexChanged);
-			resources.ApplyResources(this.lbl_Signaling_Pager_TxCode, "lbl_Signaling_Pager_TxCode");
-			this.lbl_Signaling_Pager_TxCode.Name = "lbl_Signaling_Pager_TxCode";
-			this.cmb_Signaling_Pager_RxCode1.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Signaling_Pager_RxCode1, "cmb_Signaling_Pager_RxCode1");
-			this.cmb_Signaling_Pager_RxCode1.FormattingEnabled = true;
-			this.cmb_Signaling_Pager_RxCode1.Items.AddRange(new object[] {
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items1"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items2"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items3"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items4"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items5"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items6"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items7"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items8"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items9"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items10"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items11"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items12"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items13"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items14"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items15"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items16"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items17"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items18"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items19"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items20"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items21"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items22"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items23"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items24"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items25"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items26"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items27"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items28"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items29"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items30"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items31"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items32"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items33"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items34"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items35"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items36"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items37"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items38"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items39"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items40"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items41"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items42"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items43"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items44"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items45"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items46"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items47"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items48"),
-	resources.GetString("cmb_Signaling_Pager_RxCode1.Items49")
-});
-			this.cmb_Signaling_Pager_RxCode1.Name = "cmb_Signaling_Pager_RxCode1";
-			this.cmb_Signaling_Pager_RxCode1.SelectedIndexChanged += new EventHandler(this.cmb_SelectedIndexChanged);
-			resources.ApplyResources(this.lbl_Signaling_Pager_RxCode, "lbl_Signaling_Pager_RxCode");
-			this.lbl_Signaling_Pager_RxCode.Name = "lbl_Signaling_Pager_RxCode";
-			resources.ApplyResources(this.lbl_Signaling_WxAlart, "lbl_Signaling_WxAlart");
-			this.lbl_Signaling_WxAlart.Name = "lbl_Signaling_WxAlart";
-			resources.ApplyResources(this.lbl_Signaling_AutDialer, "lbl_Signaling_AutDialer");
-			this.lbl_Signaling_AutDialer.Name = "lbl_Signaling_AutDialer";
-			resources.ApplyResources(this.lbl_Signaling_BellB, "lbl_Signaling_BellB");
-			this.lbl_Signaling_BellB.Name = "lbl_Signaling_BellB";
-			resources.ApplyResources(this.lbl_Signaling_BellA, "lbl_Signaling_BellA");
-			this.lbl_Signaling_BellA.Name = "lbl_Signaling_BellA";
-			resources.ApplyResources(this.lbl_Signaling_SqlExpansion, "lbl_Signaling_SqlExpansion");
-			this.lbl_Signaling_SqlExpansion.Name = "lbl_Signaling_SqlExpansion";
-			this.cmb_Signaling_WxAlart.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Signaling_WxAlart, "cmb_Signaling_WxAlart");
-			this.cmb_Signaling_WxAlart.FormattingEnabled = true;
-			this.cmb_Signaling_WxAlart.Items.AddRange(new object[] {
-	resources.GetString("cmb_Signaling_WxAlart.Items"),
-	resources.GetString("cmb_Signaling_WxAlart.Items1")
-});
-			this.cmb_Signaling_WxAlart.Name = "cmb_Signaling_WxAlart";
-			this.cmb_Signaling_AutDialer.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Signaling_AutDialer, "cmb_Signaling_AutDialer");
-			this.cmb_Signaling_AutDialer.FormattingEnabled = true;
-			this.cmb_Signaling_AutDialer.Items.AddRange(new object[] {
-	resources.GetString("cmb_Signaling_AutDialer.Items"),
-	resources.GetString("cmb_Signaling_AutDialer.Items1")
-});
-			this.cmb_Signaling_AutDialer.Name = "cmb_Signaling_AutDialer";
-			this.cmb_Signaling_BellB.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Signaling_BellB, "cmb_Signaling_BellB");
-			this.cmb_Signaling_BellB.FormattingEnabled = true;
-			this.cmb_Signaling_BellB.Items.AddRange(new object[] {
-	resources.GetString("cmb_Signaling_BellB.Items"),
-	resources.GetString("cmb_Signaling_BellB.Items1"),
-	resources.GetString("cmb_Signaling_BellB.Items2"),
-	resources.GetString("cmb_Signaling_BellB.Items3"),
-	resources.GetString("cmb_Signaling_BellB.Items4"),
-	resources.GetString("cmb_Signaling_BellB.Items5")
-});
-			this.cmb_Signaling_BellB.Name = "cmb_Signaling_BellB";
-			this.cmb_Signaling_BellA.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Signaling_BellA, "cmb_Signaling_BellA");
-			this.cmb_Signaling_BellA.FormattingEnabled = true;
-			this.cmb_Signaling_BellA.Items.AddRange(new object[] {
-	resources.GetString("cmb_Signaling_BellA.Items"),
-	resources.GetString("cmb_Signaling_BellA.Items1"),
-	resources.GetString("cmb_Signaling_BellA.Items2"),
-	resources.GetString("cmb_Signaling_BellA.Items3"),
-	resources.GetString("cmb_Signaling_BellA.Items4"),
-	resources.GetString("cmb_Signaling_BellA.Items5")
-});
-			this.cmb_Signaling_BellA.Name = "cmb_Signaling_BellA";
-			this.cmb_Signaling_SqlExpansion.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Signaling_SqlExpansion, "cmb_Signaling_SqlExpansion");
-			this.cmb_Signaling_SqlExpansion.FormattingEnabled = true;
-			this.cmb_Signaling_SqlExpansion.Items.AddRange(new object[] {
-	resources.GetString("cmb_Signaling_SqlExpansion.Items"),
-	resources.GetString("cmb_Signaling_SqlExpansion.Items1")
-});
-			this.cmb_Signaling_SqlExpansion.Name = "cmb_Signaling_SqlExpansion";
-			this.grb_DtmfMemory.Controls.Add(this.dgv_DtmfSelect);
-			resources.ApplyResources(this.grb_DtmfMemory, "grb_DtmfMemory");
-			this.grb_DtmfMemory.Name = "grb_DtmfMemory";
-			this.grb_DtmfMemory.TabStop = false;
-			this.dgv_DtmfSelect.AllowUserToAddRows = false;
-			this.dgv_DtmfSelect.AllowUserToDeleteRows = false;
-			this.dgv_DtmfSelect.AllowUserToResizeColumns = false;
-			this.dgv_DtmfSelect.AllowUserToResizeRows = false;
-			DataGridViewCellStyle1.Alignment = DataGridViewContentAlignment.MiddleCenter;
-			DataGridViewCellStyle1.BackColor = SystemColors.Control;
-			DataGridViewCellStyle1.Font = new Font("MS UI Gothic", 9.0f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
-			DataGridViewCellStyle1.ForeColor = SystemColors.WindowText;
-			DataGridViewCellStyle1.SelectionBackColor = SystemColors.Highlight;
-			DataGridViewCellStyle1.SelectionForeColor = SystemColors.HighlightText;
-			DataGridViewCellStyle1.WrapMode = DataGridViewTriState.True;
-			this.dgv_DtmfSelect.ColumnHeadersDefaultCellStyle = DataGridViewCellStyle1;
-			resources.ApplyResources(this.dgv_DtmfSelect, "dgv_DtmfSelect");
-			this.dgv_DtmfSelect.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-			this.dgv_DtmfSelect.Columns.AddRange(new DataGridViewColumn[] { CODE });
-			this.dgv_DtmfSelect.EnableHeadersVisualStyles = false;
-			this.dgv_DtmfSelect.MultiSelect = false;
-			this.dgv_DtmfSelect.Name = "dgv_DtmfSelect";
-			this.dgv_DtmfSelect.RowTemplate.Height = 21;
-			this.dgv_DtmfSelect.CellEndEdit += new DataGridViewCellEventHandler(this.dgv_CellEndEdit);
-			this.dgv_DtmfSelect.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(this.dgv_EditingControlShowing);
-			CODE.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
-			resources.ApplyResources(CODE, "CODE");
-			CODE.MaxInputLength = 16;
-			CODE.Name = "CODE";
-			CODE.Resizable = DataGridViewTriState.False;
-			CODE.SortMode = DataGridViewColumnSortMode.NotSortable;
-			this.grb_Config.Controls.Add(this.lbl_Config_MicProgKey);
-			this.grb_Config.Controls.Add(this.lbl_Config_MicProgKeyP4);
-			this.grb_Config.Controls.Add(this.lbl_Config_MicProgKeyP2);
-			this.grb_Config.Controls.Add(this.lbl_Config_MicProgKeyP3);
-			this.grb_Config.Controls.Add(this.lbl_Config_MicProgKeyP1);
-			this.grb_Config.Controls.Add(this.cmb_Config_MicProgKeyP4);
-			this.grb_Config.Controls.Add(this.cmb_Config_MicProgKeyP3);
-			this.grb_Config.Controls.Add(this.cmb_Config_MicProgKeyP2);
-			this.grb_Config.Controls.Add(this.cmb_Config_MicProgKeyP1);
-			this.grb_Config.Controls.Add(this.cmb_Config_GpsLog);
-			this.grb_Config.Controls.Add(this.lbl_Config_GpsLog);
-			this.grb_Config.Controls.Add(this.lbl_Config_Unit);
-			this.grb_Config.Controls.Add(this.lbl_Config_RxCovB);
-			this.grb_Config.Controls.Add(this.lbl_Config_RxCovA);
-			this.grb_Config.Controls.Add(this.lbl_Config_BeepLevel);
-			this.grb_Config.Controls.Add(this.cmb_Config_Unit);
-			this.grb_Config.Controls.Add(this.cmb_Config_RxCovB);
-			this.grb_Config.Controls.Add(this.cmb_Config_RxCovA);
-			this.grb_Config.Controls.Add(this.cmb_Config_BeepLevel);
-			this.grb_Config.Controls.Add(this.cmb_Config_GpsDev);
-			this.grb_Config.Controls.Add(this.cmb_Config_GpsDtm);
-			this.grb_Config.Controls.Add(this.lbl_Config_GpsDev);
-			this.grb_Config.Controls.Add(this.cmb_Config_Tot);
-			this.grb_Config.Controls.Add(this.lbl_Config_GpsDtm);
-			this.grb_Config.Controls.Add(this.lbl_Config_Tot);
-			this.grb_Config.Controls.Add(this.cmb_Config_RptArsB);
-			this.grb_Config.Controls.Add(this.lbl_Config_RptArsB);
-			this.grb_Config.Controls.Add(this.cmb_Config_RptArsA);
-			this.grb_Config.Controls.Add(this.lbl_Config_RptArsA);
-			this.grb_Config.Controls.Add(this.cmb_Config_DtTmFrmtDt);
-			this.grb_Config.Controls.Add(this.cmb_Config_TimeZone);
-			this.grb_Config.Controls.Add(this.cmb_Config_DtTmFrmtHr);
-			this.grb_Config.Controls.Add(this.lbl_Config_TimeZone);
-			this.grb_Config.Controls.Add(this.lbl_Config_DtTmFrmt);
-			this.grb_Config.Controls.Add(this.cmb_Config_Apo);
-			this.grb_Config.Controls.Add(this.lbl_Config_Apo);
-			resources.ApplyResources(this.grb_Config, "grb_Config");
-			this.grb_Config.Name = "grb_Config";
-			this.grb_Config.TabStop = false;
-			resources.ApplyResources(this.lbl_Config_MicProgKey, "lbl_Config_MicProgKey");
-			this.lbl_Config_MicProgKey.Name = "lbl_Config_MicProgKey";
-			resources.ApplyResources(this.lbl_Config_MicProgKeyP4, "lbl_Config_MicProgKeyP4");
-			this.lbl_Config_MicProgKeyP4.Name = "lbl_Config_MicProgKeyP4";
-			resources.ApplyResources(this.lbl_Config_MicProgKeyP2, "lbl_Config_MicProgKeyP2");
-			this.lbl_Config_MicProgKeyP2.Name = "lbl_Config_MicProgKeyP2";
-			resources.ApplyResources(this.lbl_Config_MicProgKeyP3, "lbl_Config_MicProgKeyP3");
-			this.lbl_Config_MicProgKeyP3.Name = "lbl_Config_MicProgKeyP3";
-			resources.ApplyResources(this.lbl_Config_MicProgKeyP1, "lbl_Config_MicProgKeyP1");
-			this.lbl_Config_MicProgKeyP1.Name = "lbl_Config_MicProgKeyP1";
-			this.cmb_Config_MicProgKeyP4.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Config_MicProgKeyP4, "cmb_Config_MicProgKeyP4");
-			this.cmb_Config_MicProgKeyP4.FormattingEnabled = true;
-			this.cmb_Config_MicProgKeyP4.Items.AddRange(new object[] {
-	resources.GetString("cmb_Config_MicProgKeyP4.Items"),
-	resources.GetString("cmb_Config_MicProgKeyP4.Items1"),
-	resources.GetString("cmb_Config_MicProgKeyP4.Items2"),
-	resources.GetString("cmb_Config_MicProgKeyP4.Items3"),
-	resources.GetString("cmb_Config_MicProgKeyP4.Items4"),
-	resources.GetString("cmb_Config_MicProgKeyP4.Items5"),
-	resources.GetString("cmb_Config_MicProgKeyP4.Items6"),
-	resources.GetString("cmb_Config_MicProgKeyP4.Items7"),
-	resources.GetString("cmb_Config_MicProgKeyP4.Items8"),
-	resources.GetString("cmb_Config_MicProgKeyP4.Items9"),
-	resources.GetString("cmb_Config_MicProgKeyP4.Items10"),
-	resources.GetString("cmb_Config_MicProgKeyP4.Items11"),
-	resources.GetString("cmb_Config_MicProgKeyP4.Items12"),
-	resources.GetString("cmb_Config_MicProgKeyP4.Items13"),
-	resources.GetString("cmb_Config_MicProgKeyP4.Items14"),
-	resources.GetString("cmb_Config_MicProgKeyP4.Items15")
-});
-			this.cmb_Config_MicProgKeyP4.Name = "cmb_Config_MicProgKeyP4";
-			this.cmb_Config_MicProgKeyP3.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Config_MicProgKeyP3, "cmb_Config_MicProgKeyP3");
-			this.cmb_Config_MicProgKeyP3.FormattingEnabled = true;
-			this.cmb_Config_MicProgKeyP3.Items.AddRange(new object[] {
-	resources.GetString("cmb_Config_MicProgKeyP3.Items"),
-	resources.GetString("cmb_Config_MicProgKeyP3.Items1"),
-	resources.GetString("cmb_Config_MicProgKeyP3.Items2"),
-	resources.GetString("cmb_Config_MicProgKeyP3.Items3"),
-	resources.GetString("cmb_Config_MicProgKeyP3.Items4"),
-	resources.GetString("cmb_Config_MicProgKeyP3.Items5"),
-	resources.GetString("cmb_Config_MicProgKeyP3.Items6"),
-	resources.GetString("cmb_Config_MicProgKeyP3.Items7"),
-	resources.GetString("cmb_Config_MicProgKeyP3.Items8"),
-	resources.GetString("cmb_Config_MicProgKeyP3.Items9"),
-	resources.GetString("cmb_Config_MicProgKeyP3.Items10"),
-	resources.GetString("cmb_Config_MicProgKeyP3.Items11"),
-	resources.GetString("cmb_Config_MicProgKeyP3.Items12"),
-	resources.GetString("cmb_Config_MicProgKeyP3.Items13"),
-	resources.GetString("cmb_Config_MicProgKeyP3.Items14"),
-	resources.GetString("cmb_Config_MicProgKeyP3.Items15")
-});
-			this.cmb_Config_MicProgKeyP3.Name = "cmb_Config_MicProgKeyP3";
-			this.cmb_Config_MicProgKeyP2.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Config_MicProgKeyP2, "cmb_Config_MicProgKeyP2");
-			this.cmb_Config_MicProgKeyP2.FormattingEnabled = true;
-			this.cmb_Config_MicProgKeyP2.Items.AddRange(new object[] {
-	resources.GetString("cmb_Config_MicProgKeyP2.Items"),
-	resources.GetString("cmb_Config_MicProgKeyP2.Items1"),
-	resources.GetString("cmb_Config_MicProgKeyP2.Items2"),
-	resources.GetString("cmb_Config_MicProgKeyP2.Items3"),
-	resources.GetString("cmb_Config_MicProgKeyP2.Items4"),
-	resources.GetString("cmb_Config_MicProgKeyP2.Items5"),
-	resources.GetString("cmb_Config_MicProgKeyP2.Items6"),
-	resources.GetString("cmb_Config_MicProgKeyP2.Items7"),
-	resources.GetString("cmb_Config_MicProgKeyP2.Items8"),
-	resources.GetString("cmb_Config_MicProgKeyP2.Items9"),
-	resources.GetString("cmb_Config_MicProgKeyP2.Items10"),
-	resources.GetString("cmb_Config_MicProgKeyP2.Items11"),
-	resources.GetString("cmb_Config_MicProgKeyP2.Items12"),
-	resources.GetString("cmb_Config_MicProgKeyP2.Items13"),
-	resources.GetString("cmb_Config_MicProgKeyP2.Items14"),
-	resources.GetString("cmb_Config_MicProgKeyP2.Items15")
-});
-			this.cmb_Config_MicProgKeyP2.Name = "cmb_Config_MicProgKeyP2";
-			this.cmb_Config_MicProgKeyP1.DropDownHeight = 1;
-			this.cmb_Config_MicProgKeyP1.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Config_MicProgKeyP1, "cmb_Config_MicProgKeyP1");
-			this.cmb_Config_MicProgKeyP1.FormattingEnabled = true;
-			this.cmb_Config_MicProgKeyP1.Items.AddRange(new object[] {
-	resources.GetString("cmb_Config_MicProgKeyP1.Items")
-});
-			this.cmb_Config_MicProgKeyP1.Name = "cmb_Config_MicProgKeyP1";
-			this.cmb_Config_GpsLog.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Config_GpsLog, "cmb_Config_GpsLog");
-			this.cmb_Config_GpsLog.FormattingEnabled = true;
-			this.cmb_Config_GpsLog.Items.AddRange(new object[] {
-	resources.GetString("cmb_Config_GpsLog.Items"),
-	resources.GetString("cmb_Config_GpsLog.Items1"),
-	resources.GetString("cmb_Config_GpsLog.Items2"),
-	resources.GetString("cmb_Config_GpsLog.Items3"),
-	resources.GetString("cmb_Config_GpsLog.Items4"),
-	resources.GetString("cmb_Config_GpsLog.Items5"),
-	resources.GetString("cmb_Config_GpsLog.Items6")
-});
-			this.cmb_Config_GpsLog.Name = "cmb_Config_GpsLog";
-			resources.ApplyResources(this.lbl_Config_GpsLog, "lbl_Config_GpsLog");
-			this.lbl_Config_GpsLog.Name = "lbl_Config_GpsLog";
-			resources.ApplyResources(this.lbl_Config_Unit, "lbl_Config_Unit");
-			this.lbl_Config_Unit.Name = "lbl_Config_Unit";
-			resources.ApplyResources(this.lbl_Config_RxCovB, "lbl_Config_RxCovB");
-			this.lbl_Config_RxCovB.Name = "lbl_Config_RxCovB";
-			resources.ApplyResources(this.lbl_Config_RxCovA, "lbl_Config_RxCovA");
-			this.lbl_Config_RxCovA.Name = "lbl_Config_RxCovA";
-			resources.ApplyResources(this.lbl_Config_BeepLevel, "lbl_Config_BeepLevel");
-			this.lbl_Config_BeepLevel.Name = "lbl_Config_BeepLevel";
-			this.cmb_Config_Unit.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Config_Unit, "cmb_Config_Unit");
-			this.cmb_Config_Unit.FormattingEnabled = true;
-			this.cmb_Config_Unit.Items.AddRange(new object[] {
-	resources.GetString("cmb_Config_Unit.Items"),
-	resources.GetString("cmb_Config_Unit.Items1")
-});
-			this.cmb_Config_Unit.Name = "cmb_Config_Unit";
-			this.cmb_Config_RxCovB.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Config_RxCovB, "cmb_Config_RxCovB");
-			this.cmb_Config_RxCovB.FormattingEnabled = true;
-			this.cmb_Config_RxCovB.Items.AddRange(new object[] {
-	resources.GetString("cmb_Config_RxCovB.Items"),
-	resources.GetString("cmb_Config_RxCovB.Items1")
-});
-			this.cmb_Config_RxCovB.Name = "cmb_Config_RxCovB";
-			this.cmb_Config_RxCovA.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Config_RxCovA, "cmb_Config_RxCovA");
-			this.cmb_Config_RxCovA.FormattingEnabled = true;
-			this.cmb_Config_RxCovA.Items.AddRange(new object[] {
-	resources.GetString("cmb_Config_RxCovA.Items"),
-	resources.GetString("cmb_Config_RxCovA.Items1")
-});
-			this.cmb_Config_RxCovA.Name = "cmb_Config_RxCovA";
-			this.cmb_Config_BeepLevel.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Config_BeepLevel, "cmb_Config_BeepLevel");
-			this.cmb_Config_BeepLevel.FormattingEnabled = true;
-			this.cmb_Config_BeepLevel.Items.AddRange(new object[] {
-	resources.GetString("cmb_Config_BeepLevel.Items"),
-	resources.GetString("cmb_Config_BeepLevel.Items1"),
-	resources.GetString("cmb_Config_BeepLevel.Items2")
-});
-			this.cmb_Config_BeepLevel.Name = "cmb_Config_BeepLevel";
-			this.cmb_Config_GpsDev.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Config_GpsDev, "cmb_Config_GpsDev");
-			this.cmb_Config_GpsDev.FormattingEnabled = true;
-			this.cmb_Config_GpsDev.Items.AddRange(new object[] {
-	resources.GetString("cmb_Config_GpsDev.Items"),
-	resources.GetString("cmb_Config_GpsDev.Items1")
-});
-			this.cmb_Config_GpsDev.Name = "cmb_Config_GpsDev";
-			this.cmb_Config_GpsDtm.DropDownStyle = ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.cmb_Config_GpsDtm, "cmb_Config_GpsDtm");
-			this.cmb_Config_GpsDtm.FormattingEnabled = true;
-			this.cmb_Config_GpsDtm.Items.AddRange(new object[] {
-	resources.GetString("cmb_Config_GpsDtm.Items"),
-	resources.GetString("cmb_Config_GpsDtm.Items1")
-});
-		}
-	}
+    /// <summary>
+    /// Creates every control, suspends layout, then continues setup in InitializeComponentPart2
+    /// through Part7, in order.
+    /// </summary>
+    [DebuggerNonUserCode()]
+    private void InitializeComponent()
+    {
+        var resources = new ComponentResourceManager(typeof(SetForm));
+        tabControl1 = new TabControl();
+        tabPage1 = new TabPage();
+        grb_WxChannel = new GroupBox();
+        dgv_WxChannel = new DataGridView();
+        WXChannelNo = new DataGridViewTextBoxColumn();
+        WxCh_Frequency = new DataGridViewTextBoxColumn();
+        WxCh_Name = new DataGridViewTextBoxColumn();
+        WxCh_Scan = new DataGridViewComboBoxColumn();
+        grb_Data = new GroupBox();
+        grb_Data_DataSquelch = new GroupBox();
+        lbl_Data_DSqlcTx = new Label();
+        lbl_Data_DSqlcData = new Label();
+        lbl_Data_DSqlcAprs = new Label();
+        cmb_Data_DSqlcTx = new ComboBox();
+        cmb_Data_DSqlcData = new ComboBox();
+        cmb_Data_DSqlcAprs = new ComboBox();
+        grb_Data_DataSpeedSelect = new GroupBox();
+        lbl_Data_DSpeedData = new Label();
+        lbl_Data_DSpeedAprs = new Label();
+        cmb_Data_DSpeedData = new ComboBox();
+        cmb_Data_DSpeedAprs = new ComboBox();
+        grb_Data_DataBandSelect = new GroupBox();
+        lbl_Data_DBandData = new Label();
+        lbl_Data_DBandAprs = new Label();
+        cmb_Data_DBandData = new ComboBox();
+        cmb_Data_DBandAprs = new ComboBox();
+        grb_ComportSettingData = new GroupBox();
+        lbl_Data_ComOutput = new Label();
+        cmb_Data_ComSpeed = new ComboBox();
+        lbl_Data_ComWpFilter = new Label();
+        lbl_Data_ComWpFormat = new Label();
+        cmb_Data_ComOutput = new ComboBox();
+        cmb_Data_ComWpFilter = new ComboBox();
+        cmb_Data_ComWpFormat = new ComboBox();
+        lbl_Data_ComSpeed = new Label();
+        grb_Option = new GroupBox();
+        grb_Option_VoiceMemory = new GroupBox();
+        cmb_Option_RxMute = new ComboBox();
+        lbl_Option_RxMute = new Label();
+        cmb_Option_VcMemVlm = new ComboBox();
+        lbl_Option_VcMemVlm = new Label();
+        cmb_Option_VcMemLng = new ComboBox();
+        lbl_Option_VcMemLng = new Label();
+        cmb_Option_VcMemAnnc = new ComboBox();
+        lbl_Option_VcMemAnnc = new Label();
+        cmb_Option_VcMemPR = new ComboBox();
+        lbl_Option_VcMemPR = new Label();
+        grb_UsbCamera = new GroupBox();
+        cmb_UsbCamera_Quality = new ComboBox();
+        lbl_UsbCamera_Quality = new Label();
+        cmb_UsbCamera_Size = new ComboBox();
+        lbl_UsbCamera_Siza = new Label();
+        grp_Bluetooth = new GroupBox();
+        cmb_Bluetooth_Save = new ComboBox();
+        lbl_Bluetooth_Save = new Label();
+        cmb_Bluetooth_Power = new ComboBox();
+        lbl_Bluetooth_Power = new Label();
+        grb_Scan = new GroupBox();
+        cmb_Scan_ScanRsmB = new ComboBox();
+        lbl_Scan_ScanRsmB = new Label();
+        cmb_Scan_ScanRsmA = new ComboBox();
+        lbl_Scan_ScanRsmA = new Label();
+        grb_Signaling = new GroupBox();
+        grp_Signaling_Pager = new GroupBox();
+        cmb_Signaling_Pager_RxCode2 = new ComboBox();
+        cmb_Signaling_Pager_TxCode2 = new ComboBox();
+        cmb_Signaling_Pager_TxCode1 = new ComboBox();
+        lbl_Signaling_Pager_TxCode = new Label();
+        cmb_Signaling_Pager_RxCode1 = new ComboBox();
+        lbl_Signaling_Pager_RxCode = new Label();
+        lbl_Signaling_WxAlart = new Label();
+        lbl_Signaling_AutDialer = new Label();
+        lbl_Signaling_BellB = new Label();
+        lbl_Signaling_BellA = new Label();
+        lbl_Signaling_SqlExpansion = new Label();
+        cmb_Signaling_WxAlart = new ComboBox();
+        cmb_Signaling_AutDialer = new ComboBox();
+        cmb_Signaling_BellB = new ComboBox();
+        cmb_Signaling_BellA = new ComboBox();
+        cmb_Signaling_SqlExpansion = new ComboBox();
+        grb_DtmfMemory = new GroupBox();
+        dgv_DtmfSelect = new DataGridView();
+        CODE = new DataGridViewTextBoxColumn();
+        grb_Config = new GroupBox();
+        lbl_Config_MicProgKey = new Label();
+        lbl_Config_MicProgKeyP4 = new Label();
+        lbl_Config_MicProgKeyP2 = new Label();
+        lbl_Config_MicProgKeyP3 = new Label();
+        lbl_Config_MicProgKeyP1 = new Label();
+        cmb_Config_MicProgKeyP4 = new ComboBox();
+        cmb_Config_MicProgKeyP3 = new ComboBox();
+        cmb_Config_MicProgKeyP2 = new ComboBox();
+        cmb_Config_MicProgKeyP1 = new ComboBox();
+        cmb_Config_GpsLog = new ComboBox();
+        lbl_Config_GpsLog = new Label();
+        lbl_Config_Unit = new Label();
+        lbl_Config_RxCovB = new Label();
+        lbl_Config_RxCovA = new Label();
+        lbl_Config_BeepLevel = new Label();
+        cmb_Config_Unit = new ComboBox();
+        cmb_Config_RxCovB = new ComboBox();
+        cmb_Config_RxCovA = new ComboBox();
+        cmb_Config_BeepLevel = new ComboBox();
+        cmb_Config_GpsDev = new ComboBox();
+        cmb_Config_GpsDtm = new ComboBox();
+        lbl_Config_GpsDev = new Label();
+        cmb_Config_Tot = new ComboBox();
+        lbl_Config_GpsDtm = new Label();
+        lbl_Config_Tot = new Label();
+        cmb_Config_RptArsB = new ComboBox();
+        lbl_Config_RptArsB = new Label();
+        cmb_Config_RptArsA = new ComboBox();
+        lbl_Config_RptArsA = new Label();
+        cmb_Config_DtTmFrmtDt = new ComboBox();
+        cmb_Config_TimeZone = new ComboBox();
+        cmb_Config_DtTmFrmtHr = new ComboBox();
+        lbl_Config_TimeZone = new Label();
+        lbl_Config_DtTmFrmt = new Label();
+        cmb_Config_Apo = new ComboBox();
+        lbl_Config_Apo = new Label();
+        grb_Audio = new GroupBox();
+        grb_Audio_RecordSetting = new GroupBox();
+        cmb_Audio_MicRec = new ComboBox();
+        lbl_Audio_MicRec = new Label();
+        cmb_Audio_RecBand = new ComboBox();
+        lbl_Audio_RecBand = new Label();
+        grb_Audio_VoxSetting = new GroupBox();
+        cmb_Audio_VoxSet = new ComboBox();
+        lbl_Audio_VoxSet = new Label();
+        lbl_Audio_VoxDelay = new Label();
+        cmb_Audio_VoxDelay = new ComboBox();
+        lbl_Audio_Mute = new Label();
+        cmb_Audio_Mute = new ComboBox();
+        cmb_Audio_MicGain = new ComboBox();
+        lbl_Audio_MicGain = new Label();
+        grb_Display = new GroupBox();
+        cmb_Display_DisplaySelect = new ComboBox();
+        lbl_Display_DisplaySelect = new Label();
+        cmb_Display_Language = new ComboBox();
+        cmb_Display_MemList = new ComboBox();
+        lbl_Display_Language = new Label();
+        cmb_Display_BandScopeB = new ComboBox();
+        cmb_Display_BandScopeA = new ComboBox();
+        lbl_Display_MemList = new Label();
+        cmb_Display_Compass = new ComboBox();
+        lbl_Display_BandScpB = new Label();
+        cmb_Display_TargetLocation = new ComboBox();
+        lbl_Display_BandScpA = new Label();
+        lbl_Display_TargetLocation = new Label();
+        lbl_Display_Compass = new Label();
+        lbl_Display_LcdDimmer = new Label();
+        cmb_Display_LcdBrightness = new ComboBox();
+        tabPage2 = new TabPage();
+        grb_Category = new GroupBox();
+        dgv_Category = new DataGridView();
+        CName = new DataGridViewTextBoxColumn();
+        grb_WiresX = new GroupBox();
+        rdb_WiresX_PresetFreqUHF = new RadioButton();
+        rdb_WiresX_PresetFreqVHF = new RadioButton();
+        cmb_WiresX_Dgid = new ComboBox();
+        lbl_WiresX_Dgid = new Label();
+        lbl_PRESET_FREQ_UNIT_UHF = new Label();
+        lbl_PRESET_FREQ_UNIT_VHF = new Label();
+        cmb_WiresX_SearchSetup = new ComboBox();
+        lbl_WiresX_SearchSetup = new Label();
+        cmb_WiresX_RptWiresFreq = new ComboBox();
+        lbl_WiresX_RptWiresFreq = new Label();
+        grb_MessageSave = new GroupBox();
+        dgv_MessageSave = new DataGridView();
+        Message = new DataGridViewTextBoxColumn();
+        grb_DPDI_LST = new GroupBox();
+        dgv_DpIdList = new DataGridView();
+        CallSign = new DataGridViewTextBoxColumn();
+        GroupName = new DataGridViewTextBoxColumn();
+        grb_Digital = new GroupBox();
+        cmb_Digital_LocationService = new ComboBox();
+        lbl_Digital_LocationService = new Label();
+        lbl_Digital_VwMode = new Label();
+        cmb_Digital_VwMode = new ComboBox();
+        lbl_Digital_StandbyBeep = new Label();
+        cmb_Digital_StandbyBeep = new ComboBox();
+        cmb_AmsTxMode = new ComboBox();
+        lbl_AmsTxMode = new Label();
+        cmb_Digital_Popup = new ComboBox();
+        lbl_Digital_Popup = new Label();
+        grb_Gm = new GroupBox();
+        txt_GM_MyCallSign = new TextBox();
+        lbl_GM_MyCallSign = new Label();
+        lbl_Gm_RangeRinger = new Label();
+        cmb_Gm_RangeRinger = new ComboBox();
+        tabPage3 = new TabPage();
+        grb_MsgReply = new GroupBox();
+        cmb_MsgReply_CallSignSsId = new ComboBox();
+        txt_MsgReply_CallSignCode = new TextBox();
+        txt_MsgReply_ReplyText = new TextBox();
+        lbl_MsgReply_ReplyText = new Label();
+        lbl_MsgReply_CallSign = new Label();
+        cmb_MsgReply_Reply = new ComboBox();
+        lbl_MsgReply_Reply = new Label();
+        grb_DigiPath = new GroupBox();
+        cmb_DigiPathSsId_F28 = new ComboBox();
+        cmb_DigiPathSsId_F18 = new ComboBox();
+        cmb_DigiPathSsId_F27 = new ComboBox();
+        cmb_DigiPathSsId_F17 = new ComboBox();
+        cmb_DigiPathSsId_F26 = new ComboBox();
+        cmb_DigiPathSsId_F16 = new ComboBox();
+        cmb_DigiPathSsId_F25 = new ComboBox();
+        cmb_DigiPathSsId_F15 = new ComboBox();
+        cmb_DigiPathSsId_F24 = new ComboBox();
+        cmb_DigiPathSsId_F14 = new ComboBox();
+        cmb_DigiPathSsId_F23 = new ComboBox();
+        cmb_DigiPathSsId_F13 = new ComboBox();
+        cmb_DigiPathSsId_F22 = new ComboBox();
+        cmb_DigiPathSsId_F12 = new ComboBox();
+        cmb_DigiPathSsId_F21 = new ComboBox();
+        cmb_DigiPathSsId_F11 = new ComboBox();
+        txt_DigiPathCode_F28 = new TextBox();
+        txt_DigiPathCode_F27 = new TextBox();
+        txt_DigiPathCode_F18 = new TextBox();
+        txt_DigiPathCode_F26 = new TextBox();
+        txt_DigiPathCode_F17 = new TextBox();
+        txt_DigiPathCode_F25 = new TextBox();
+        txt_DigiPathCode_F16 = new TextBox();
+        txt_DigiPathCode_F24 = new TextBox();
+        txt_DigiPathCode_F15 = new TextBox();
+        txt_DigiPathCode_F23 = new TextBox();
+        txt_DigiPathCode_F14 = new TextBox();
+        txt_DigiPathCode_F22 = new TextBox();
+        txt_DigiPathCode_F13 = new TextBox();
+        txt_DigiPathCode_F21 = new TextBox();
+        txt_DigiPathCode_F12 = new TextBox();
+        txt_DigiPathCode_F11 = new TextBox();
+        cmb_DigiPathSsId_P42 = new ComboBox();
+        txt_DigiPathCode_P42 = new TextBox();
+        cmb_DigiPathSsId_P41 = new ComboBox();
+        txt_DigiPathCode_P41 = new TextBox();
+        cmb_DigiPathSsId_P32 = new ComboBox();
+        txt_DigiPathCode_P32 = new TextBox();
+        cmb_DigiPathSsId_P31 = new ComboBox();
+        txt_DigiPathCode_P31 = new TextBox();
+        cmb_DigiPathSsId_P22 = new ComboBox();
+        txt_DigiPathCode_P22 = new TextBox();
+        cmb_DigiPathSsId_P21 = new ComboBox();
+        txt_DigiPathCode_P21 = new TextBox();
+        cmb_DigiPathSsId_P12 = new ComboBox();
+        txt_DigiPathCode_P12 = new TextBox();
+        cmb_DigiPathSsId_P11 = new ComboBox();
+        txt_DigiPathCode_P11 = new TextBox();
+        label182 = new Label();
+        label183 = new Label();
+        label180 = new Label();
+        label181 = new Label();
+        label178 = new Label();
+        label179 = new Label();
+        label176 = new Label();
+        label177 = new Label();
+        label174 = new Label();
+        label175 = new Label();
+        label172 = new Label();
+        label173 = new Label();
+        label170 = new Label();
+        label171 = new Label();
+        label168 = new Label();
+        label169 = new Label();
+        label167 = new Label();
+        rdb_DigiPath_F2 = new RadioButton();
+        label166 = new Label();
+        rdb_DigiPath_F1 = new RadioButton();
+        rdb_DigiPath_P4 = new RadioButton();
+        rdb_DigiPath_P3 = new RadioButton();
+        rdb_DigiPath_P2 = new RadioButton();
+        rdb_DigiPath_P1 = new RadioButton();
+        rdb_DigiPath_2Wide = new RadioButton();
+        rdb_DigiPath_1Wide = new RadioButton();
+        rdb_DigiPath_Off = new RadioButton();
+        grb_SortFilter = new GroupBox();
+        cmb_SortFilter_Filter = new ComboBox();
+        lbl_SortFilter_Filter = new Label();
+        cmb_SortFilter_Sort = new ComboBox();
+        lbl_SortFilter_Sort = new Label();
+        grb_VoiceAlert = new GroupBox();
+        cmb_VoiceAlert_DCS = new ComboBox();
+        lbl_VoiceAlert_DCS = new Label();
+        cmb_VoiceAlert_ToneSQL = new ComboBox();
+        lbl_VoiceAlert_ToneSQL = new Label();
+        cmb_VoiceAlert = new ComboBox();
+        lbl_VoiceAlert = new Label();
+        grb_AprsPopup = new GroupBox();
+        cmb_AprsPopup_MyPacket = new ComboBox();
+        lbl_AprsPopup_MyPacket = new Label();
+        cmb_AprsPopup_Msg = new ComboBox();
+        lbl_AprsPopup_Msg = new Label();
+        cmb_AprsPopup_Bcn = new ComboBox();
+        lbl_AprsPopup_Bcn = new Label();
+        grb_MyPosition = new GroupBox();
+        txt_MyPosition_FixedLonMM2 = new TextBox();
+        txt_MyPosition_FixedLatMM2 = new TextBox();
+        label233 = new Label();
+        label234 = new Label();
+        txt_MyPosition_FixedLonMM1 = new TextBox();
+        txt_MyPosition_FixedLatMM1 = new TextBox();
+        label231 = new Label();
+        label23 = new Label();
+        label20 = new Label();
+        label232 = new Label();
+        txt_MyPosition_FixedLonDD = new TextBox();
+        txt_MyPosition_FixedLatDD = new TextBox();
+        cmb_MyPosition_FixedLon = new ComboBox();
+        cmb_MyPosition_FixedLat = new ComboBox();
+        label230 = new Label();
+        label229 = new Label();
+        rdb_MyPosition_Manual = new RadioButton();
+        rdb_MyPosition_Gps = new RadioButton();
+        grb_AprsMsgText = new GroupBox();
+        txt_AprsMsgText_8 = new TextBox();
+        rdb_AprsMsgText_8 = new RadioButton();
+        txt_AprsMsgText_7 = new TextBox();
+        rdb_AprsMsgText_7 = new RadioButton();
+        txt_AprsMsgText_6 = new TextBox();
+        rdb_AprsMsgText_6 = new RadioButton();
+        txt_AprsMsgText_5 = new TextBox();
+        txt_AprsMsgText_4 = new TextBox();
+        txt_AprsMsgText_3 = new TextBox();
+        txt_AprsMsgText_2 = new TextBox();
+        txt_AprsMsgText_1 = new TextBox();
+        rdb_AprsMsgText_5 = new RadioButton();
+        rdb_AprsMsgText_4 = new RadioButton();
+        rdb_AprsMsgText_3 = new RadioButton();
+        rdb_AprsMsgText_2 = new RadioButton();
+        rdb_AprsMsgText_1 = new RadioButton();
+        grb_MySymbol = new GroupBox();
+        cmb_MySymbol_42 = new ComboBox();
+        btn_MySymbol_2 = new Button();
+        btn_MySymbol_3 = new Button();
+        btn_MySymbol_1 = new Button();
+        cmb_MySymbol_41 = new ComboBox();
+        cmb_MySymbol_3 = new ComboBox();
+        cmb_MySymbol_2 = new ComboBox();
+        cmb_MySymbol_1 = new ComboBox();
+        rdb_MySymbol_4 = new RadioButton();
+        rdb_MySymbol_3 = new RadioButton();
+        rdb_MySymbol_2 = new RadioButton();
+        rdb_MySymbol_1 = new RadioButton();
+        grb_AprsMsgGroup = new GroupBox();
+        rdb_AprsMsgGroup_B3 = new RadioButton();
+        rdb_AprsMsgGroup_B2 = new RadioButton();
+        rdb_AprsMsgGroup_B1 = new RadioButton();
+        rdb_AprsMsgGroup_G6 = new RadioButton();
+        rdb_AprsMsgGroup_G5 = new RadioButton();
+        rdb_AprsMsgGroup_G4 = new RadioButton();
+        rdb_AprsMsgGroup_G3 = new RadioButton();
+        rdb_AprsMsgGroup_G2 = new RadioButton();
+        rdb_AprsMsgGroup_G1 = new RadioButton();
+        txt_AprsMsgGroup_B3 = new TextBox();
+        txt_AprsMsgGroup_B2 = new TextBox();
+        txt_AprsMsgGroup_B1 = new TextBox();
+        txt_AprsMsgGroup_G6 = new TextBox();
+        txt_AprsMsgGroup_G5 = new TextBox();
+        txt_AprsMsgGroup_G4 = new TextBox();
+        txt_AprsMsgGroup_G3 = new TextBox();
+        txt_AprsMsgGroup_G2 = new TextBox();
+        txt_AprsMsgGroup_G1 = new TextBox();
+        grb_AprsCommon = new GroupBox();
+        grb_AprsCommon_BeaconTx = new GroupBox();
+        cmb_AprsCommon_RtLmt = new ComboBox();
+        lbl_AprsCommon_RtLmt = new Label();
+        cmb_AprsCommon_LwSpd = new ComboBox();
+        lbl_AprsCommon_LwSpd = new Label();
+        cmb_AprsCommon_Dcy = new ComboBox();
+        lbl_AprsCommon_Dcy = new Label();
+        cmb_AprsCommon_Prprtnl = new ComboBox();
+        lbl_AprsCommon_Prprtnl = new Label();
+        cmb_AprsCommon_Auto = new ComboBox();
+        lbl_AprsCommon_Auto = new Label();
+        cmb_AprsCommon_Interval = new ComboBox();
+        lbl_AprsCommon_Interval = new Label();
+        grp_AprsCommon_BeaconInfo = new GroupBox();
+        cmb_AprsCommon_Altitude = new ComboBox();
+        lbl_AprsCommon_Ambiguity = new Label();
+        cmb_AprsCommon_Ambiguity = new ComboBox();
+        lbl_AprsCommon_SpdCrc = new Label();
+        lbl_AprsCommon_Altitude = new Label();
+        cmb_AprsCommon_SpdCrc = new ComboBox();
+        cmb_AprsCommon_Cmps = new ComboBox();
+        lbl_AprsCommon_Cmps = new Label();
+        cmb_AprsCommon_CallsignSsId = new ComboBox();
+        txt_AprsCommon_CallsignCode = new TextBox();
+        cmb_AprsCommon_PositionComment = new ComboBox();
+        lbl_AprsCommon_PositionComment = new Label();
+        lbl_AprsCommon_Callsign = new Label();
+        cmb_AprsCommon_TxDelay = new ComboBox();
+        lbl_AprsCommon_TxDelay = new Label();
+        cmb_AprsCommon_Modem = new ComboBox();
+        lbl_AprsCommon_Modem = new Label();
+        cmb_AprsCommon_Mute = new ComboBox();
+        lbl_AprsCommon_Mute = new Label();
+        tabPage4 = new TabPage();
+        grp_AprsRingerCall = new GroupBox();
+        lbl_AprsRingerCall_8 = new Label();
+        cmb_AprsRingerCallSsId_8 = new ComboBox();
+        txt_AprsRingerCallCode_8 = new TextBox();
+        cmb_AprsRingerCallSsId_7 = new ComboBox();
+        txt_AprsRingerCallCode_7 = new TextBox();
+        lbl_AprsRingerCall_7 = new Label();
+        cmb_AprsRingerCallSsId_6 = new ComboBox();
+        txt_AprsRingerCallCode_1 = new TextBox();
+        cmb_AprsRingerCallSsId_5 = new ComboBox();
+        txt_AprsRingerCallCode_6 = new TextBox();
+        lbl_AprsRingerCall_6 = new Label();
+        cmb_AprsRingerCallSsId_4 = new ComboBox();
+        lbl_AprsRingerCall_1 = new Label();
+        lbl_AprsRingerCall_3 = new Label();
+        txt_AprsRingerCallCode_2 = new TextBox();
+        lbl_AprsRingerCall_2 = new Label();
+        cmb_AprsRingerCallSsId_3 = new ComboBox();
+        lbl_AprsRingerCall_5 = new Label();
+        txt_AprsRingerCallCode_5 = new TextBox();
+        lbl_AprsRingerCall_4 = new Label();
+        cmb_AprsRingerCallSsId_2 = new ComboBox();
+        txt_AprsRingerCallCode_3 = new TextBox();
+        cmb_AprsRingerCallSsId_1 = new ComboBox();
+        txt_AprsRingerCallCode_4 = new TextBox();
+        grb_AprsRinger = new GroupBox();
+        cmb_AprsRinger_RxMsg = new ComboBox();
+        lbl_AprsRinger_RxMsg = new Label();
+        cmb_AprsRinger_TxMsg = new ComboBox();
+        cmb_AprsRinger_RxBcn = new ComboBox();
+        lbl_AprsRinger_TxMsg = new Label();
+        lbl_AprsRinger_RxBcn = new Label();
+        cmb_AprsRinger_TxBcn = new ComboBox();
+        lbl_AprsRinger_TxBcn = new Label();
+        cmb_AprsRinger_MsgVc = new ComboBox();
+        lbl_AprsRinger_MsgVc = new Label();
+        cmb_AprsRinger_RngRngr = new ComboBox();
+        lbl_AprsRinger_RngRngr = new Label();
+        cmb_AprsRinger_CllRngr = new ComboBox();
+        lbl_AprsRinger_CllRngr = new Label();
+        cmb_AprsRinger_MyPacket = new ComboBox();
+        lbl_AprsRinger_MyPacket = new Label();
+        grb_AprsUnit = new GroupBox();
+        cmb_AprsUnit_Wind = new ComboBox();
+        lbl_AprsUnit_Wind = new Label();
+        cmb_AprsUnit_Rain = new ComboBox();
+        lbl_AprsUnit_Rain = new Label();
+        cmb_AprsUnit_Altitude = new ComboBox();
+        lbl_AprsUnit_Altitude = new Label();
+        cmb_AprsUnit_Baro = new ComboBox();
+        lbl_AprsUnit_Baro = new Label();
+        cmb_AprsUnit_Temp = new ComboBox();
+        lbl_AprsUnit_Temp = new Label();
+        cmb_AprsUnit_Speed = new ComboBox();
+        lbl_AprsUnit_Speed = new Label();
+        cmb_AprsUnit_Distance = new ComboBox();
+        lbl_AprsUnit_Distance = new Label();
+        cmb_AprsUnit_Position = new ComboBox();
+        lbl_AprsUnit_Position = new Label();
+        grb_BeaconStatusText = new GroupBox();
+        rdb_BeaconStatusText_Off = new RadioButton();
+        cmb_BeaconStatusText_TxRate = new ComboBox();
+        lbl_BeaconStatusText_TxRate = new Label();
+        txt_BeaconStatusText_5 = new TextBox();
+        txt_BeaconStatusText_4 = new TextBox();
+        txt_BeaconStatusText_3 = new TextBox();
+        cmb_BeaconStatusText_5_Mode = new ComboBox();
+        cmb_BeaconStatusText_4_Mode = new ComboBox();
+        cmb_BeaconStatusText_3_Mode = new ComboBox();
+        cmb_BeaconStatusText_2_Mode = new ComboBox();
+        cmb_BeaconStatusText_1_Mode = new ComboBox();
+        txt_BeaconStatusText_2 = new TextBox();
+        txt_BeaconStatusText_1 = new TextBox();
+        rdb_BeaconStatusText_5 = new RadioButton();
+        rdb_BeaconStatusText_4 = new RadioButton();
+        rdb_BeaconStatusText_3 = new RadioButton();
+        rdb_BeaconStatusText_2 = new RadioButton();
+        rdb_BeaconStatusText_1 = new RadioButton();
+        grb_SmartBeaconing = new GroupBox();
+        cmb_SmartBeaconing_Select = new ComboBox();
+        lbl_SmartBeaconing_Select = new Label();
+        label184 = new Label();
+        label185 = new Label();
+        label186 = new Label();
+        label187 = new Label();
+        label188 = new Label();
+        label189 = new Label();
+        label190 = new Label();
+        label191 = new Label();
+        label192 = new Label();
+        label193 = new Label();
+        label194 = new Label();
+        label195 = new Label();
+        label196 = new Label();
+        label197 = new Label();
+        label198 = new Label();
+        label199 = new Label();
+        label200 = new Label();
+        label201 = new Label();
+        grb_SmartBeaconing1 = new GroupBox();
+        lbl_SmartBeaconing1_TurnTime_Unit = new Label();
+        num_SmartBeaconing1_TurnTime = new NumericUpDown();
+        lbl_SmartBeaconing1_TurnAngle_Unit = new Label();
+        num_SmartBeaconing1_TurnSlope = new NumericUpDown();
+        lbl_SmartBeaconing1_FastRate_Unit = new Label();
+        num_SmartBeaconing1_TurnAngle = new NumericUpDown();
+        lbl_SmartBeaconing1_SlowRate_Unit = new Label();
+        num_SmartBeaconing1_FastRate = new NumericUpDown();
+        lbl_SmartBeaconing1_LowSpeed_Unit = new Label();
+        lbl_SmartBeaconing1_HighSpeed_Unit = new Label();
+        num_SmartBeaconing1_SlowRate = new NumericUpDown();
+        num_SmartBeaconing1_HighSpeed = new NumericUpDown();
+        num_SmartBeaconing1_LowSpeed = new NumericUpDown();
+        lbl_SmartBeaconing1_Type = new Label();
+        lbl_SmartBeaconing1_LowSpeed = new Label();
+        lbl_SmartBeaconing1_TurnTime = new Label();
+        lbl_SmartBeaconing1_TurnSlope = new Label();
+        lbl_SmartBeaconing1_TurnAngle = new Label();
+        lbl_SmartBeaconing1_FastRate = new Label();
+        lbl_SmartBeaconing1_SlowRate = new Label();
+        lbl_SmartBeaconing1_HighSpeed = new Label();
+        grb_SmartBeaconing2 = new GroupBox();
+        lbl_SmartBeaconing2_TurnTime_Unit = new Label();
+        num_SmartBeaconing2_TurnTime = new NumericUpDown();
+        lbl_SmartBeaconing2_TurnAngle_Unit = new Label();
+        num_SmartBeaconing2_TurnSlope = new NumericUpDown();
+        lbl_SmartBeaconing2_FastRate_Unit = new Label();
+        num_SmartBeaconing2_TurnAngle = new NumericUpDown();
+        lbl_SmartBeaconing2_SlowRate_Unit = new Label();
+        num_SmartBeaconing2_FastRate = new NumericUpDown();
+        lbl_SmartBeaconing2_LowSpeed_Unit = new Label();
+        lbl_SmartBeaconing2_HighSpeed_Unit = new Label();
+        num_SmartBeaconing2_SlowRate = new NumericUpDown();
+        num_SmartBeaconing2_HighSpeed = new NumericUpDown();
+        num_SmartBeaconing2_LowSpeed = new NumericUpDown();
+        lbl_SmartBeaconing2_Type = new Label();
+        lbl_SmartBeaconing2_LowSpeed = new Label();
+        lbl_SmartBeaconing2_TurnTime = new Label();
+        lbl_SmartBeaconing2_TurnSlope = new Label();
+        lbl_SmartBeaconing2_TurnAngle = new Label();
+        lbl_SmartBeaconing2_FastRate = new Label();
+        lbl_SmartBeaconing2_SlowRate = new Label();
+        lbl_SmartBeaconing2_HighSpeed = new Label();
+        grb_SmartBeaconing3 = new GroupBox();
+        num_SmartBeaconing3_TurnTime = new NumericUpDown();
+        num_SmartBeaconing3_TurnSlope = new NumericUpDown();
+        num_SmartBeaconing3_TurnAngle = new NumericUpDown();
+        num_SmartBeaconing3_FastRate = new NumericUpDown();
+        num_SmartBeaconing3_SlowRate = new NumericUpDown();
+        num_SmartBeaconing3_HighSpeed = new NumericUpDown();
+        num_SmartBeaconing3_LowSpeed = new NumericUpDown();
+        lbl_SmartBeaconing3_TurnTime_Unit = new Label();
+        lbl_SmartBeaconing3_TurnAngle_Unit = new Label();
+        lbl_SmartBeaconing3_FastRate_Unit = new Label();
+        lbl_SmartBeaconing3_SlowRate_Unit = new Label();
+        lbl_SmartBeaconing3_LowSpeed_Unit = new Label();
+        lbl_SmartBeaconing3_HighSpeed_Unit = new Label();
+        lbl_SmartBeaconing3_Type = new Label();
+        lbl_SmartBeaconing3_LowSpeed = new Label();
+        lbl_SmartBeaconing3_TurnTime = new Label();
+        lbl_SmartBeaconing3_TurnSlope = new Label();
+        lbl_SmartBeaconing3_TurnAngle = new Label();
+        lbl_SmartBeaconing3_FastRate = new Label();
+        lbl_SmartBeaconing3_SlowRate = new Label();
+        lbl_SmartBeaconing3_HighSpeed = new Label();
+        grb_AprsFilter = new GroupBox();
+        cmb_AprsFilter_RangeLimit = new ComboBox();
+        lbl_AprsFilter_RangeLimit = new Label();
+        cmb_AprsFilter_Altnet = new ComboBox();
+        lbl_AprsFilter_Altnet = new Label();
+        cmb_AprsFilter_Other = new ComboBox();
+        lbl_AprsFilter_Other = new Label();
+        cmb_AprsFilter_Status = new ComboBox();
+        lbl_AprsFilter_Status = new Label();
+        cmb_AprsFilter_Object = new ComboBox();
+        lbl_AprsFilter_Object = new Label();
+        cmb_AprsFilter_Item = new ComboBox();
+        lbl_AprsFilter_Item = new Label();
+        cmb_AprsFilter_Weather = new ComboBox();
+        lbl_AprsFilter_Weather = new Label();
+        cmb_AprsFilter_Position = new ComboBox();
+        lbl_AprsFilter_Position = new Label();
+        cmb_AprsFilter_MicE = new ComboBox();
+        lbl_AprsFilter_MicE = new Label();
+        num_WiresX_PresetFreqUHF = new NumericUpDownWithState();
+        num_WiresX_PresetFreqVHF = new NumericUpDownWithState();
+        tabControl1.SuspendLayout();
+        tabPage1.SuspendLayout();
+        grb_WxChannel.SuspendLayout();
+        ((ISupportInitialize)dgv_WxChannel).BeginInit();
+        grb_Data.SuspendLayout();
+        grb_Data_DataSquelch.SuspendLayout();
+        grb_Data_DataSpeedSelect.SuspendLayout();
+        grb_Data_DataBandSelect.SuspendLayout();
+        grb_ComportSettingData.SuspendLayout();
+        grb_Option.SuspendLayout();
+        grb_Option_VoiceMemory.SuspendLayout();
+        grb_UsbCamera.SuspendLayout();
+        grp_Bluetooth.SuspendLayout();
+        grb_Scan.SuspendLayout();
+        grb_Signaling.SuspendLayout();
+        grp_Signaling_Pager.SuspendLayout();
+        grb_DtmfMemory.SuspendLayout();
+        ((ISupportInitialize)dgv_DtmfSelect).BeginInit();
+        grb_Config.SuspendLayout();
+        grb_Audio.SuspendLayout();
+        grb_Audio_RecordSetting.SuspendLayout();
+        grb_Audio_VoxSetting.SuspendLayout();
+        grb_Display.SuspendLayout();
+        tabPage2.SuspendLayout();
+        grb_Category.SuspendLayout();
+        ((ISupportInitialize)dgv_Category).BeginInit();
+        grb_WiresX.SuspendLayout();
+        grb_MessageSave.SuspendLayout();
+        ((ISupportInitialize)dgv_MessageSave).BeginInit();
+        grb_DPDI_LST.SuspendLayout();
+        ((ISupportInitialize)dgv_DpIdList).BeginInit();
+        grb_Digital.SuspendLayout();
+        grb_Gm.SuspendLayout();
+        tabPage3.SuspendLayout();
+        grb_MsgReply.SuspendLayout();
+        grb_DigiPath.SuspendLayout();
+        grb_SortFilter.SuspendLayout();
+        grb_VoiceAlert.SuspendLayout();
+        grb_AprsPopup.SuspendLayout();
+        grb_MyPosition.SuspendLayout();
+        grb_AprsMsgText.SuspendLayout();
+        grb_MySymbol.SuspendLayout();
+        grb_AprsMsgGroup.SuspendLayout();
+        grb_AprsCommon.SuspendLayout();
+        grb_AprsCommon_BeaconTx.SuspendLayout();
+        grp_AprsCommon_BeaconInfo.SuspendLayout();
+        tabPage4.SuspendLayout();
+        grp_AprsRingerCall.SuspendLayout();
+        grb_AprsRinger.SuspendLayout();
+        grb_AprsUnit.SuspendLayout();
+        grb_BeaconStatusText.SuspendLayout();
+        grb_SmartBeaconing.SuspendLayout();
+        grb_SmartBeaconing1.SuspendLayout();
+        ((ISupportInitialize)num_SmartBeaconing1_TurnTime).BeginInit();
+        ((ISupportInitialize)num_SmartBeaconing1_TurnSlope).BeginInit();
+        ((ISupportInitialize)num_SmartBeaconing1_TurnAngle).BeginInit();
+        ((ISupportInitialize)num_SmartBeaconing1_FastRate).BeginInit();
+        ((ISupportInitialize)num_SmartBeaconing1_SlowRate).BeginInit();
+        ((ISupportInitialize)num_SmartBeaconing1_HighSpeed).BeginInit();
+        ((ISupportInitialize)num_SmartBeaconing1_LowSpeed).BeginInit();
+        grb_SmartBeaconing2.SuspendLayout();
+        ((ISupportInitialize)num_SmartBeaconing2_TurnTime).BeginInit();
+        ((ISupportInitialize)num_SmartBeaconing2_TurnSlope).BeginInit();
+        ((ISupportInitialize)num_SmartBeaconing2_TurnAngle).BeginInit();
+        ((ISupportInitialize)num_SmartBeaconing2_FastRate).BeginInit();
+        ((ISupportInitialize)num_SmartBeaconing2_SlowRate).BeginInit();
+        ((ISupportInitialize)num_SmartBeaconing2_HighSpeed).BeginInit();
+        ((ISupportInitialize)num_SmartBeaconing2_LowSpeed).BeginInit();
+        grb_SmartBeaconing3.SuspendLayout();
+        ((ISupportInitialize)num_SmartBeaconing3_TurnTime).BeginInit();
+        ((ISupportInitialize)num_SmartBeaconing3_TurnSlope).BeginInit();
+        ((ISupportInitialize)num_SmartBeaconing3_TurnAngle).BeginInit();
+        ((ISupportInitialize)num_SmartBeaconing3_FastRate).BeginInit();
+        ((ISupportInitialize)num_SmartBeaconing3_SlowRate).BeginInit();
+        ((ISupportInitialize)num_SmartBeaconing3_HighSpeed).BeginInit();
+        ((ISupportInitialize)num_SmartBeaconing3_LowSpeed).BeginInit();
+        grb_AprsFilter.SuspendLayout();
+        ((ISupportInitialize)num_WiresX_PresetFreqUHF).BeginInit();
+        ((ISupportInitialize)num_WiresX_PresetFreqVHF).BeginInit();
+        SuspendLayout();
+        // 
+        // tabControl1
+        // 
+        tabControl1.Controls.Add(tabPage1);
+        tabControl1.Controls.Add(tabPage2);
+        tabControl1.Controls.Add(tabPage3);
+        tabControl1.Controls.Add(tabPage4);
+        resources.ApplyResources(tabControl1, "tabControl1");
+        tabControl1.Name = "tabControl1";
+        tabControl1.SelectedIndex = 0;
+        // 
+        // tabPage1
+        // 
+        tabPage1.BackColor = SystemColors.Control;
+        tabPage1.Controls.Add(grb_WxChannel);
+        tabPage1.Controls.Add(grb_Data);
+        tabPage1.Controls.Add(grb_Option);
+        tabPage1.Controls.Add(grb_Scan);
+        tabPage1.Controls.Add(grb_Signaling);
+        tabPage1.Controls.Add(grb_DtmfMemory);
+        tabPage1.Controls.Add(grb_Config);
+        tabPage1.Controls.Add(grb_Audio);
+        tabPage1.Controls.Add(grb_Display);
+        resources.ApplyResources(tabPage1, "tabPage1");
+        tabPage1.Name = "tabPage1";
+        // 
+        // grb_WxChannel
+        // 
+        grb_WxChannel.Controls.Add(dgv_WxChannel);
+        resources.ApplyResources(grb_WxChannel, "grb_WxChannel");
+        grb_WxChannel.Name = "grb_WxChannel";
+        grb_WxChannel.TabStop = false;
+        // 
+        // dgv_WxChannel
+        // 
+        dgv_WxChannel.AllowUserToAddRows = false;
+        dgv_WxChannel.AllowUserToDeleteRows = false;
+        dgv_WxChannel.AllowUserToResizeColumns = false;
+        dgv_WxChannel.AllowUserToResizeRows = false;
+        dgv_WxChannel.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.Single;
+        var dataGridViewCellStyle1 = new DataGridViewCellStyle();
+        dataGridViewCellStyle1.Alignment = DataGridViewContentAlignment.MiddleCenter;
+        dataGridViewCellStyle1.BackColor = SystemColors.Control;
+        dataGridViewCellStyle1.Font = new Font("MS UI Gothic", (float)(9.0), FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+        dataGridViewCellStyle1.ForeColor = SystemColors.WindowText;
+        dataGridViewCellStyle1.SelectionBackColor = SystemColors.Highlight;
+        dataGridViewCellStyle1.SelectionForeColor = SystemColors.HighlightText;
+        dataGridViewCellStyle1.WrapMode = DataGridViewTriState.True;
+        dgv_WxChannel.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
+        resources.ApplyResources(dgv_WxChannel, "dgv_WxChannel");
+        dgv_WxChannel.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+        dgv_WxChannel.Columns.AddRange(new DataGridViewColumn[] { WXChannelNo, WxCh_Frequency, WxCh_Name, WxCh_Scan });
+        var dataGridViewCellStyle2 = new DataGridViewCellStyle();
+        dataGridViewCellStyle2.Alignment = DataGridViewContentAlignment.MiddleCenter;
+        dataGridViewCellStyle2.BackColor = SystemColors.Control;
+        dataGridViewCellStyle2.Font = new Font("MS UI Gothic", (float)(9.0), FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+        dataGridViewCellStyle2.ForeColor = SystemColors.ControlText;
+        dataGridViewCellStyle2.SelectionBackColor = SystemColors.Highlight;
+        dataGridViewCellStyle2.SelectionForeColor = SystemColors.HighlightText;
+        dataGridViewCellStyle2.WrapMode = DataGridViewTriState.False;
+        dgv_WxChannel.DefaultCellStyle = dataGridViewCellStyle2;
+        dgv_WxChannel.EnableHeadersVisualStyles = false;
+        dgv_WxChannel.MultiSelect = false;
+        dgv_WxChannel.Name = "dgv_WxChannel";
+        var dataGridViewCellStyle3 = new DataGridViewCellStyle();
+        dataGridViewCellStyle3.Alignment = DataGridViewContentAlignment.MiddleLeft;
+        dataGridViewCellStyle3.BackColor = SystemColors.Control;
+        dataGridViewCellStyle3.Font = new Font("MS UI Gothic", (float)(9.0), FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
+        dataGridViewCellStyle3.ForeColor = SystemColors.WindowText;
+        dataGridViewCellStyle3.SelectionBackColor = SystemColors.Highlight;
+        dataGridViewCellStyle3.SelectionForeColor = SystemColors.HighlightText;
+        dataGridViewCellStyle3.WrapMode = DataGridViewTriState.False;
+        dgv_WxChannel.RowHeadersDefaultCellStyle = dataGridViewCellStyle3;
+        dgv_WxChannel.RowHeadersVisible = false;
+        dgv_WxChannel.RowTemplate.Height = 21;
+        // 
+        // WXChannelNo
+        // 
+        var dataGridViewCellStyle4 = new DataGridViewCellStyle();
+        dataGridViewCellStyle4.Alignment = DataGridViewContentAlignment.MiddleCenter;
+        dataGridViewCellStyle4.ForeColor = SystemColors.ControlDark;
+        WXChannelNo.DefaultCellStyle = dataGridViewCellStyle4;
+        resources.ApplyResources(WXChannelNo, "WXChannelNo");
+        WXChannelNo.Name = "WXChannelNo";
+        WXChannelNo.ReadOnly = true;
+        WXChannelNo.Resizable = DataGridViewTriState.False;
+        WXChannelNo.SortMode = DataGridViewColumnSortMode.NotSortable;
+        // 
+        // WxCh_Frequency
+        // 
+        var dataGridViewCellStyle5 = new DataGridViewCellStyle();
+        dataGridViewCellStyle5.ForeColor = SystemColors.ControlDark;
+        dataGridViewCellStyle5.Format = "N3";
+        dataGridViewCellStyle5.NullValue = null;
+        WxCh_Frequency.DefaultCellStyle = dataGridViewCellStyle5;
+        resources.ApplyResources(WxCh_Frequency, "WxCh_Frequency");
+        WxCh_Frequency.Name = "WxCh_Frequency";
+        WxCh_Frequency.ReadOnly = true;
+        WxCh_Frequency.Resizable = DataGridViewTriState.False;
+        WxCh_Frequency.SortMode = DataGridViewColumnSortMode.NotSortable;
+        // 
+        // WxCh_Name
+        // 
+        var dataGridViewCellStyle6 = new DataGridViewCellStyle();
+        dataGridViewCellStyle6.Alignment = DataGridViewContentAlignment.MiddleLeft;
+        dataGridViewCellStyle6.BackColor = Color.White;
+        WxCh_Name.DefaultCellStyle = dataGridViewCellStyle6;
+        resources.ApplyResources(WxCh_Name, "WxCh_Name");
+        WxCh_Name.MaxInputLength = 16;
+        WxCh_Name.Name = "WxCh_Name";
+        WxCh_Name.Resizable = DataGridViewTriState.False;
+        WxCh_Name.SortMode = DataGridViewColumnSortMode.NotSortable;
+        // 
+        // WxCh_Scan
+        // 
+        WxCh_Scan.AutoComplete = false;
+        var dataGridViewCellStyle7 = new DataGridViewCellStyle();
+        dataGridViewCellStyle7.Alignment = DataGridViewContentAlignment.MiddleLeft;
+        dataGridViewCellStyle7.BackColor = Color.White;
+        WxCh_Scan.DefaultCellStyle = dataGridViewCellStyle7;
+        WxCh_Scan.DisplayStyleForCurrentCellOnly = true;
+        WxCh_Scan.FlatStyle = FlatStyle.Flat;
+        resources.ApplyResources(WxCh_Scan, "WxCh_Scan");
+
+        InitializeComponentPart2();
+
+
+        InitializeComponentPart3();
+
+
+        InitializeComponentPart4();
+
+
+        InitializeComponentPart5();
+
+
+        InitializeComponentPart6();
+
+
+        InitializeComponentPart7();
+    }
 }
