@@ -296,7 +296,7 @@ namespace ADMS12
 
         private void dgv_EditingControlShowing(Object sender, DataGridViewEditingControlShowingEventArgs e)
         {
-            DataGridView hoge = (DataGridView)sender;
+            DataGridView dgv = (DataGridView)sender;
             if (e.Control is DataGridViewTextBoxEditingControl)
             {
                 //TextBoxのKeyPressイベントハンドラを追加
@@ -304,22 +304,22 @@ namespace ADMS12
                 // The handler is removed first, then added only for column 0. Editing controls are
                 // reused from one cell to the next, so this stops the same handler being added
                 // twice and keeps it off other columns.
-                if (hoge == this.dgv_DtmfSelect)
+                if (dgv == this.dgv_DtmfSelect)
                 {
                     txt.KeyPress -= KeyPressCancel.txt_Dtmf_KeyPress;
-                    if (hoge.CurrentCell.ColumnIndex == 0)
+                    if (dgv.CurrentCell.ColumnIndex == 0)
                     {
                         //DTMF機能
                         txt.KeyPress += KeyPressCancel.txt_Dtmf_KeyPress;
                     }
                 }
-                else if (hoge == this.dgv_DpIdList)
+                else if (dgv == this.dgv_DpIdList)
                 {
                 }
-                else if (hoge == this.dgv_MessageSave || hoge == this.dgv_Category)
+                else if (dgv == this.dgv_MessageSave || dgv == this.dgv_Category)
                 {
                     txt.KeyPress -= KeyPressCancel.txt_GroupName_KeyPress;
-                    if (hoge.CurrentCell.ColumnIndex == 0)
+                    if (dgv.CurrentCell.ColumnIndex == 0)
                     {
                         //Wires-X・MSG-EDIT機能
                         txt.KeyPress += KeyPressCancel.txt_GroupName_KeyPress;
@@ -333,66 +333,66 @@ namespace ADMS12
 
         private void dgv_CellEndEdit(Object sender, DataGridViewCellEventArgs e)
         {
-            DataGridView hoge = (DataGridView)sender;
+            DataGridView dgv = (DataGridView)sender;
 
             //未入力状態ならば空文字を入力する
-            if (hoge.Rows[e.RowIndex].Cells[e.ColumnIndex].Value == null)
+            if (dgv.Rows[e.RowIndex].Cells[e.ColumnIndex].Value == null)
             {
-                hoge.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = "";
+                dgv.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = "";
             }
 
             // If any character is not allowed, the whole cell goes back to the value the model
             // holds, and that value is then written back. The model therefore only ever gets a
             // string where every character is allowed. An empty string passes.
-            char[] map = hoge.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString().ToCharArray();
-            if (hoge == this.dgv_DtmfSelect)
+            char[] map = dgv.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString().ToCharArray();
+            if (dgv == this.dgv_DtmfSelect)
             {
                 for (int i = 0; i < map.Length; i++)
                 {
                     if (!mojiConvert.IsDtmf(map[i]))
                     {
-                        hoge.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = db.DtmfMemory[e.RowIndex].Code;
+                        dgv.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = db.DtmfMemory[e.RowIndex].Code;
                         break;
                     }
                 }
 
                 //入力値反映
                 db.DtmfMemory[e.RowIndex].Code =
-                    hoge.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
+                    dgv.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
             }
-            else if (hoge == this.dgv_DpIdList)
+            else if (dgv == this.dgv_DpIdList)
             {
                 //入力値反映はくじると実施しているので、不要
             }
-            else if (hoge == this.dgv_MessageSave)
+            else if (dgv == this.dgv_MessageSave)
             {
                 for (int i = 0; i < map.Length; i++)
                 {
                     if (!mojiConvert.IsGroupName(map[i]))
                     {
-                        hoge.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = db.MessageSave[e.RowIndex].Message;
+                        dgv.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = db.MessageSave[e.RowIndex].Message;
                         break;
                     }
                 }
 
                 //入力値反映
                 db.MessageSave[e.RowIndex].Message =
-                    hoge.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
+                    dgv.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
             }
-            else if (hoge == this.dgv_Category)
+            else if (dgv == this.dgv_Category)
             {
                 for (int i = 0; i < map.Length; i++)
                 {
                     if (!mojiConvert.IsGroupName(map[i]))
                     {
-                        hoge.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = db.Category[e.RowIndex].Name;
+                        dgv.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = db.Category[e.RowIndex].Name;
                         break;
                     }
                 }
 
                 //入力値反映
                 db.Category[e.RowIndex].Name =
-                    hoge.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
+                    dgv.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
             }
         }
         #endregion
@@ -401,18 +401,18 @@ namespace ADMS12
 
         private void btn_Click(Object sender, EventArgs e)
         {
-            Button hoge = (Button)sender;
-            if (hoge == this.btn_MySymbol_1)
+            Button btn = (Button)sender;
+            if (btn == this.btn_MySymbol_1)
             {
                 SymbolForm symbolForm = new SymbolForm(this.cmb_MySymbol_1.SelectedIndex);
                 symbolForm.ShowDialog();
             }
-            else if (hoge == this.btn_MySymbol_2)
+            else if (btn == this.btn_MySymbol_2)
             {
                 SymbolForm symbolForm = new SymbolForm(this.cmb_MySymbol_2.SelectedIndex);
                 symbolForm.ShowDialog();
             }
-            else if (hoge == this.btn_MySymbol_3)
+            else if (btn == this.btn_MySymbol_3)
             {
                 SymbolForm symbolForm = new SymbolForm(this.cmb_MySymbol_3.SelectedIndex);
                 symbolForm.ShowDialog();
@@ -424,9 +424,9 @@ namespace ADMS12
 
         private void cmb_SelectedIndexChanged(Object sender, EventArgs e)
         {
-            ComboBox hoge = (ComboBox)sender;
-            if ((hoge == this.cmb_Signaling_Pager_RxCode1) || (hoge == this.cmb_Signaling_Pager_RxCode2) ||
-                (hoge == this.cmb_Signaling_Pager_TxCode1) || (hoge == this.cmb_Signaling_Pager_TxCode2))
+            ComboBox cmb = (ComboBox)sender;
+            if ((cmb == this.cmb_Signaling_Pager_RxCode1) || (cmb == this.cmb_Signaling_Pager_RxCode2) ||
+                (cmb == this.cmb_Signaling_Pager_TxCode1) || (cmb == this.cmb_Signaling_Pager_TxCode2))
             {
                 // Setting SelectedIndex below raises this event again. lock_flg makes that nested
                 // call return at once, so it can neither show a second error nor write to the
@@ -448,7 +448,7 @@ namespace ADMS12
                 // pair clashes, the changed combo is put back to the value the model holds.
                 // Otherwise the model takes the new value, so the model only ever holds a pair
                 // that differs.
-                if (hoge.Equals(this.cmb_Signaling_Pager_RxCode1))
+                if (cmb.Equals(this.cmb_Signaling_Pager_RxCode1))
                 {
                     if (rx1_val == rx2_val)
                     {
@@ -460,7 +460,7 @@ namespace ADMS12
                         db.Signaling_PagerRxCode1 = this.cmb_Signaling_Pager_RxCode1.SelectedIndex;
                     }
                 }
-                else if (hoge.Equals(this.cmb_Signaling_Pager_RxCode2))
+                else if (cmb.Equals(this.cmb_Signaling_Pager_RxCode2))
                 {
                     if (rx1_val == rx2_val)
                     {
@@ -472,7 +472,7 @@ namespace ADMS12
                         db.Signaling_PagerRxCode2 = this.cmb_Signaling_Pager_RxCode2.SelectedIndex;
                     }
                 }
-                else if (hoge.Equals(this.cmb_Signaling_Pager_TxCode1))
+                else if (cmb.Equals(this.cmb_Signaling_Pager_TxCode1))
                 {
                     if (tx1_val == tx2_val)
                     {
@@ -484,7 +484,7 @@ namespace ADMS12
                         db.Signaling_PagerTxCode1 = this.cmb_Signaling_Pager_TxCode1.SelectedIndex;
                     }
                 }
-                else if (hoge.Equals(this.cmb_Signaling_Pager_TxCode2))
+                else if (cmb.Equals(this.cmb_Signaling_Pager_TxCode2))
                 {
                     if (tx1_val == tx2_val)
                     {
@@ -506,7 +506,7 @@ namespace ADMS12
 
                 lock_flg = false;
             }
-            else if (hoge == this.cmb_SmartBeaconing_Select)
+            else if (cmb == this.cmb_SmartBeaconing_Select)
             {
                 // Index 0 turns smart beaconing off. The smart choice is then taken out of the
                 // auto beacon list, and if a choice at index 2 or above was selected, the list is
@@ -555,7 +555,7 @@ namespace ADMS12
                     }
                 }
             }
-            else if (hoge == this.cmb_AprsUnit_Speed)
+            else if (cmb == this.cmb_AprsUnit_Speed)
             {
                 //SMART Beaconing 1～3 速度表示部分の更新
                 //アプリ起動時に読込したel_UnitSpeedをコンボボックスで変更した場合の更新対応
@@ -591,41 +591,41 @@ namespace ADMS12
 
         private void txt_TextChanged(Object sender, EventArgs e)
         {
-            TextBox hoge = (TextBox)sender;
-            if (hoge == this.txt_GM_MyCallSign)
+            TextBox txt = (TextBox)sender;
+            if (txt == this.txt_GM_MyCallSign)
             {
                 //入力値反映自体はくじる時に行っているので、ここでは特に個別処理は行わない
             }
-            else if ((hoge == this.txt_AprsCommon_CallsignCode) ||
-                     (hoge == this.txt_DigiPathCode_P11) || (hoge == this.txt_DigiPathCode_P12) ||
-                     (hoge == this.txt_DigiPathCode_P21) || (hoge == this.txt_DigiPathCode_P22) ||
-                     (hoge == this.txt_DigiPathCode_P31) || (hoge == this.txt_DigiPathCode_P32) ||
-                     (hoge == this.txt_DigiPathCode_P41) || (hoge == this.txt_DigiPathCode_P42) ||
-                     (hoge == this.txt_DigiPathCode_F11) || (hoge == this.txt_DigiPathCode_F12) ||
-                     (hoge == this.txt_DigiPathCode_F13) || (hoge == this.txt_DigiPathCode_F14) ||
-                     (hoge == this.txt_DigiPathCode_F15) || (hoge == this.txt_DigiPathCode_F16) ||
-                     (hoge == this.txt_DigiPathCode_F17) || (hoge == this.txt_DigiPathCode_F18) ||
-                     (hoge == this.txt_DigiPathCode_F21) || (hoge == this.txt_DigiPathCode_F22) ||
-                     (hoge == this.txt_DigiPathCode_F23) || (hoge == this.txt_DigiPathCode_F24) ||
-                     (hoge == this.txt_DigiPathCode_F25) || (hoge == this.txt_DigiPathCode_F26) ||
-                     (hoge == this.txt_DigiPathCode_F27) || (hoge == this.txt_DigiPathCode_F28) ||
-                     (hoge == this.txt_MsgReply_CallSignCode) ||
-                     (hoge == this.txt_AprsRingerCallCode_1) || (hoge == this.txt_AprsRingerCallCode_2) ||
-                     (hoge == this.txt_AprsRingerCallCode_3) || (hoge == this.txt_AprsRingerCallCode_4) ||
-                     (hoge == this.txt_AprsRingerCallCode_5) || (hoge == this.txt_AprsRingerCallCode_6) ||
-                     (hoge == this.txt_AprsRingerCallCode_7) || (hoge == this.txt_AprsRingerCallCode_8))
+            else if ((txt == this.txt_AprsCommon_CallsignCode) ||
+                     (txt == this.txt_DigiPathCode_P11) || (txt == this.txt_DigiPathCode_P12) ||
+                     (txt == this.txt_DigiPathCode_P21) || (txt == this.txt_DigiPathCode_P22) ||
+                     (txt == this.txt_DigiPathCode_P31) || (txt == this.txt_DigiPathCode_P32) ||
+                     (txt == this.txt_DigiPathCode_P41) || (txt == this.txt_DigiPathCode_P42) ||
+                     (txt == this.txt_DigiPathCode_F11) || (txt == this.txt_DigiPathCode_F12) ||
+                     (txt == this.txt_DigiPathCode_F13) || (txt == this.txt_DigiPathCode_F14) ||
+                     (txt == this.txt_DigiPathCode_F15) || (txt == this.txt_DigiPathCode_F16) ||
+                     (txt == this.txt_DigiPathCode_F17) || (txt == this.txt_DigiPathCode_F18) ||
+                     (txt == this.txt_DigiPathCode_F21) || (txt == this.txt_DigiPathCode_F22) ||
+                     (txt == this.txt_DigiPathCode_F23) || (txt == this.txt_DigiPathCode_F24) ||
+                     (txt == this.txt_DigiPathCode_F25) || (txt == this.txt_DigiPathCode_F26) ||
+                     (txt == this.txt_DigiPathCode_F27) || (txt == this.txt_DigiPathCode_F28) ||
+                     (txt == this.txt_MsgReply_CallSignCode) ||
+                     (txt == this.txt_AprsRingerCallCode_1) || (txt == this.txt_AprsRingerCallCode_2) ||
+                     (txt == this.txt_AprsRingerCallCode_3) || (txt == this.txt_AprsRingerCallCode_4) ||
+                     (txt == this.txt_AprsRingerCallCode_5) || (txt == this.txt_AprsRingerCallCode_6) ||
+                     (txt == this.txt_AprsRingerCallCode_7) || (txt == this.txt_AprsRingerCallCode_8))
             {
                 //コードを登録していれば、SSID「-」ハイフンを有効し、未登録なら無効にするように実装
                 //（「-」ハイフンだけ付いて、IDはないというのはおかしな値なので）
                 //    →それ伴って、不要となったSSIDを「0」に設定
-                int index = Array.IndexOf(CallsignCodeArray, hoge);
+                int index = Array.IndexOf(CallsignCodeArray, txt);
                 // The index in CallsignCodeArray must line up with the index in CallsignSsIdArray
                 // and with the case numbers below. If a new call-sign box is added, all three must
                 // be updated together.
                 if (-1 != index)
                 {
                     //入力値が空文字なら、不要となったSSIDを「0」に設定
-                    if (0 == ((TextBox)sender).TextLength)
+                    if (0 == txt.TextLength)
                     {
                         CallsignSsIdArray[index].SelectedIndex = 0;
                         switch (index)
@@ -674,10 +674,10 @@ namespace ADMS12
                     }
                 }
             }
-            else if (hoge == this.txt_MsgReply_CallSignCode)
+            else if (txt == this.txt_MsgReply_CallSignCode)
             {
                 //入力値が空文字なら、不要となったSSIDを「0」に設定
-                if (0 == ((TextBox)sender).TextLength)
+                if (0 == txt.TextLength)
                 {
                     this.cmb_MsgReply_CallSignSsId.SelectedIndex = 0;
                     this.cmb_MsgReply_CallSignSsId.Enabled = false;
@@ -694,8 +694,8 @@ namespace ADMS12
 
         private void num_ValueChanged(Object sender, EventArgs e)
         {
-            NumericUpDown hoge = (NumericUpDown)sender;
-            if (hoge == this.num_SmartBeaconing1_LowSpeed)
+            NumericUpDown num = (NumericUpDown)sender;
+            if (num == this.num_SmartBeaconing1_LowSpeed)
             {
                 //Low速度設定値がHigh速度設定以上ならば、
                 //High速度の設定値が1以上になるように、Lowを減らす
@@ -704,7 +704,7 @@ namespace ADMS12
                     this.num_SmartBeaconing1_LowSpeed.Value = (this.num_SmartBeaconing1_HighSpeed.Value - 1);
                 }
             }
-            else if (hoge == this.num_SmartBeaconing1_HighSpeed)
+            else if (num == this.num_SmartBeaconing1_HighSpeed)
             {
                 //Low速度設定値がHigh速度設定以上ならば、
                 //Low速度の設定値が1以下になるように、Highを増やす
@@ -713,7 +713,7 @@ namespace ADMS12
                     this.num_SmartBeaconing1_HighSpeed.Value = (this.num_SmartBeaconing1_LowSpeed.Value + 1);
                 }
             }
-            else if (hoge == this.num_SmartBeaconing2_LowSpeed)
+            else if (num == this.num_SmartBeaconing2_LowSpeed)
             {
                 //Low速度設定値がHigh速度設定以上ならば、
                 //High速度の設定値が1以上になるように、Lowを減らす
@@ -722,7 +722,7 @@ namespace ADMS12
                     this.num_SmartBeaconing2_LowSpeed.Value = (this.num_SmartBeaconing2_HighSpeed.Value - 1);
                 }
             }
-            else if (hoge == this.num_SmartBeaconing2_HighSpeed)
+            else if (num == this.num_SmartBeaconing2_HighSpeed)
             {
                 //Low速度設定値がHigh速度設定以上ならば、
                 //Low速度の設定値が1以下になるように、Highを増やす
@@ -731,7 +731,7 @@ namespace ADMS12
                     this.num_SmartBeaconing2_HighSpeed.Value = (this.num_SmartBeaconing2_LowSpeed.Value + 1);
                 }
             }
-            else if (hoge == this.num_SmartBeaconing3_LowSpeed)
+            else if (num == this.num_SmartBeaconing3_LowSpeed)
             {
                 //Low速度設定値がHigh速度設定以上ならば、
                 //High速度の設定値が1以上になるように、Lowを減らす
@@ -740,7 +740,7 @@ namespace ADMS12
                     this.num_SmartBeaconing3_LowSpeed.Value = (this.num_SmartBeaconing3_HighSpeed.Value - 1);
                 }
             }
-            else if (hoge == this.num_SmartBeaconing3_HighSpeed)
+            else if (num == this.num_SmartBeaconing3_HighSpeed)
             {
                 //Low速度設定値がHigh速度設定以上ならば、
                 //Low速度の設定値が1以下になるように、Highを増やす
