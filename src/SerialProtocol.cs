@@ -153,8 +153,8 @@ namespace ADMS12
 		{
             byte[] sndDataArray = new byte[CMDDATASIZE];
 
-			sndDataArray[0] = (byte)0;						// SND  A
-			sndDataArray[1] = (byte)0;						// END  A
+			sndDataArray[0] = 0;						// SND  A
+			sndDataArray[1] = 0;						// END  A
 
 			sndDataArray[2] = db.Buffer[0];			// FILE IDENT CODE 0
 			sndDataArray[3] = db.Buffer[1];			// FILE IDENT CODE 1
@@ -217,12 +217,12 @@ namespace ADMS12
 		{
             byte[] sndDataArray = new byte[CMDDATASIZE];
 
-			sndDataArray[0] = (byte)0xFF;				// SND  E
-			sndDataArray[1] = (byte)0xFE;				// END  E
+			sndDataArray[0] = 0xFF;				// SND  E
+			sndDataArray[1] = 0xFE;				// END  E
 
 			for (int i = 2; i < (sndDataArray.Length - 1); i++)
 			{
-				sndDataArray[i] = (byte)0;				//      E
+				sndDataArray[i] = 0;				//      E
 			}
 
 			sndDataArray[sndDataArray.Length - 1] = calcCheckSum(sndDataArray, sndDataArray.Length - 1);
@@ -352,7 +352,7 @@ namespace ADMS12
 
 					for (int i = 13; i < (rcvDataArray.Length - 2); i++)
 					{
-						if (rcvDataArray[i] != (byte)0)					// dummy
+						if (rcvDataArray[i] != 0)					// dummy
 						{
 							errorMessage = FORMATERRMESSAGE;
 							throw new Exception();
@@ -434,7 +434,7 @@ namespace ADMS12
 		void sendAck()
 		{
 			// for acknowledge process
-            byte[] sndDataArray = { (byte)0x06 };
+            byte[] sndDataArray = { 0x06 };
             mySerial.Write(sndDataArray, 0, 1);
 		}
 
@@ -620,14 +620,13 @@ namespace ADMS12
 
 			if (e.ProgressPercentage < 100)
 			{
-				int taikeiProgName = e.ProgressPercentage;
-				if (taikeiProgName < 0)
+				if (e.ProgressPercentage < 0)
 				{
 					lbl_percentage.Text = "0%";
 				}
 				else
 				{
-					lbl_percentage.Text = taikeiProgName + "%";
+					lbl_percentage.Text = e.ProgressPercentage + "%";
 				}
 				progressBar1.Value = e.ProgressPercentage;
 			}
