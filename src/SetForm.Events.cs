@@ -880,48 +880,48 @@ namespace ADMS12
             index = 0;//range[min]
             int radioType = Settings.Instance.Destination;
 
-            if( radioType == 4 ||
-                radioType == 12 )
+            if( radioType == (int)EnumDestination.F4 ||
+                radioType == (int)EnumDestination.F12 )
             {
                 valMin = tbl_PstFreqVHF_F3JP[index];
             }
-            else if (radioType == 11)
+            else if (radioType == (int)EnumDestination.A11)
             {
                 valMin = tbl_PstFreqVHF_A1US[index];
             }
-            else if (radioType == 10)
+            else if (radioType == (int)EnumDestination.A10)
             {
                 valMin = tbl_PstFreqVHF_A3US[index];
             }
-            else if (radioType == 15 ||
-                    radioType == 7)
+            else if (radioType == (int)EnumDestination.A15 ||
+                    radioType == (int)EnumDestination.A7)
             {
                 valMin = tbl_PstFreqVHF_A1[index];
             }
-            else if (radioType == 3)
+            else if (radioType == (int)EnumDestination.A3)
             {
                 valMin = tbl_PstFreqVHF_A3[index];
             }
-            else if (radioType == 14 ||
-                    radioType == 6)
+            else if (radioType == (int)EnumDestination.B14 ||
+                    radioType == (int)EnumDestination.B6)
             {
                 valMin = tbl_PstFreqVHF_B1[index];
             }
-            else if (radioType == 2)
+            else if (radioType == (int)EnumDestination.B2)
             {
                 valMin = tbl_PstFreqVHF_B3[index];
             }
-            else if (radioType == 13 ||
-                    radioType == 5)
+            else if (radioType == (int)EnumDestination.C13 ||
+                    radioType == (int)EnumDestination.C5)
             {
                 valMin = tbl_PstFreqVHF_C1[index];
             }
-            else if (radioType == 1)
+            else if (radioType == (int)EnumDestination.C1)
             {
                 valMin = tbl_PstFreqVHF_C3[index];
             }
-            else if (radioType == 9 ||
-                    radioType == 8 )
+            else if (radioType == (int)EnumDestination.D9 ||
+                    radioType == (int)EnumDestination.D8 )
             {
                 valMin = tbl_PstFreqVHF_D1[index];
             }
@@ -945,57 +945,57 @@ namespace ADMS12
 
             int radioType = Settings.Instance.Destination;
 
-            if( radioType == 4 ||
-                radioType == 12 )
+            if( radioType == (int)EnumDestination.F4 ||
+                radioType == (int)EnumDestination.F12 )
             {
                 index = tbl_PstFreqVHF_F3JP.Length - 1;//range[max]
                 valMax = tbl_PstFreqVHF_F3JP[index];
             }
-            else if (radioType == 11)
+            else if (radioType == (int)EnumDestination.A11)
             {
                 index = tbl_PstFreqVHF_A1US.Length - 1;
                 valMax = tbl_PstFreqVHF_A1US[index];
             }
-            else if (radioType == 10)
+            else if (radioType == (int)EnumDestination.A10)
             {
                 index = tbl_PstFreqVHF_A3US.Length - 1;
                 valMax = tbl_PstFreqVHF_A3US[index];
             }
-            else if (radioType == 15 ||
-                    radioType == 7)
+            else if (radioType == (int)EnumDestination.A15 ||
+                    radioType == (int)EnumDestination.A7)
             {
                 index = tbl_PstFreqVHF_A1.Length - 1;
                 valMax = tbl_PstFreqVHF_A1[index];
             }
-            else if (radioType == 3)
+            else if (radioType == (int)EnumDestination.A3)
             {
                 index = tbl_PstFreqVHF_A3.Length - 1;
                 valMax = tbl_PstFreqVHF_A3[index];
             }
-            else if (radioType == 14 ||
-                    radioType == 6)
+            else if (radioType == (int)EnumDestination.B14 ||
+                    radioType == (int)EnumDestination.B6)
             {
                 index = tbl_PstFreqVHF_B1.Length - 1;
                 valMax = tbl_PstFreqVHF_B1[index];
             }
-            else if (radioType == 2)
+            else if (radioType == (int)EnumDestination.B2)
             {
                 index = tbl_PstFreqVHF_B3.Length - 1;
                 valMax = tbl_PstFreqVHF_B3[index];
             }
-            else if (radioType == 13 ||
-                    radioType == 5)
+            else if (radioType == (int)EnumDestination.C13 ||
+                    radioType == (int)EnumDestination.C5)
             {
                 index = tbl_PstFreqVHF_C1.Length - 1;
                 valMax = tbl_PstFreqVHF_C1[index];
             }
-            else if (radioType == 1)
+            else if (radioType == (int)EnumDestination.C1)
             {
                 index = tbl_PstFreqVHF_C3.Length - 1;
                 valMax = tbl_PstFreqVHF_C3[index];
             }
-            else if (radioType == 9 ||
-                    radioType == 8)
+            else if (radioType == (int)EnumDestination.D9 ||
+                    radioType == (int)EnumDestination.D8)
             {
                 index = tbl_PstFreqVHF_D1.Length - 1;
                 valMax = tbl_PstFreqVHF_D1[index];
@@ -1022,48 +1022,48 @@ namespace ADMS12
             index = 0;//range[min]
             int radioType = Settings.Instance.Destination;
 
-            if (radioType == 4 ||
-                radioType == 12)
+            if (radioType == (int)EnumDestination.F4 ||
+                radioType == (int)EnumDestination.F12)
             {
                 valMin = tbl_PstFreqUHF_F3JP[index];
             }
-            else if (radioType == 11)
+            else if (radioType == (int)EnumDestination.A11)
             {
                 valMin = tbl_PstFreqUHF_A1US[index];
             }
-            else if (radioType == 10)
+            else if (radioType == (int)EnumDestination.A10)
             {
                 valMin = tbl_PstFreqUHF_A3US[index];
             }
-            else if (radioType == 15 ||
-                    radioType == 7)
+            else if (radioType == (int)EnumDestination.A15 ||
+                    radioType == (int)EnumDestination.A7)
             {
                 valMin = tbl_PstFreqUHF_A1[index];
             }
-            else if (radioType == 3)
+            else if (radioType == (int)EnumDestination.A3)
             {
                 valMin = tbl_PstFreqUHF_A3[index];
             }
-            else if (radioType == 14 ||
-                    radioType == 6)
+            else if (radioType == (int)EnumDestination.B14 ||
+                    radioType == (int)EnumDestination.B6)
             {
                 valMin = tbl_PstFreqUHF_B1[index];
             }
-            else if (radioType == 2)
+            else if (radioType == (int)EnumDestination.B2)
             {
                 valMin = tbl_PstFreqUHF_B3[index];
             }
-            else if (radioType == 13 ||
-                    radioType == 5)
+            else if (radioType == (int)EnumDestination.C13 ||
+                    radioType == (int)EnumDestination.C5)
             {
                 valMin = tbl_PstFreqUHF_C1[index];
             }
-            else if (radioType == 1)
+            else if (radioType == (int)EnumDestination.C1)
             {
                 valMin = tbl_PstFreqUHF_C3[index];
             }
-            else if (radioType == 9 ||
-                    radioType == 8)
+            else if (radioType == (int)EnumDestination.D9 ||
+                    radioType == (int)EnumDestination.D8)
             {
                 valMin = tbl_PstFreqUHF_D1[index];
             }
