@@ -620,50 +620,50 @@ namespace ADMS12
                 //    →それ伴って、不要となったSSIDを「0」に設定
                 int index = Array.IndexOf(CallsignCodeArray, txt);
                 // The index in CallsignCodeArray must line up with the index in CallsignSsIdArray
-                // and with the case numbers below. If a new call-sign box is added, all three must
-                // be updated together.
+                // and with the CallsignCtrls cases below. If a new call-sign box is added, all
+                // three must be updated together.
                 if (-1 != index)
                 {
                     //入力値が空文字なら、不要となったSSIDを「0」に設定
                     if (0 == txt.TextLength)
                     {
                         CallsignSsIdArray[index].SelectedIndex = 0;
-                        switch (index)
+                        switch ((CallsignCtrls)index)
                         {
-                            case 0: db.AprsCommon_CallsignSsId = 0; break;
-                            case 1: db.DigiPathSsId_P11 = 0; break;
-                            case 2: db.DigiPathSsId_P12 = 0; break;
-                            case 3: db.DigiPathSsId_P21 = 0; break;
-                            case 4: db.DigiPathSsId_P22 = 0; break;
-                            case 5: db.DigiPathSsId_P31 = 0; break;
-                            case 6: db.DigiPathSsId_P32 = 0; break;
-                            case 7: db.DigiPathSsId_P41 = 0; break;
-                            case 8: db.DigiPathSsId_P42 = 0; break;
-                            case 9: db.DigiPathSsId_F11 = 0; break;
-                            case 10: db.DigiPathSsId_F12 = 0; break;
-                            case 11: db.DigiPathSsId_F13 = 0; break;
-                            case 12: db.DigiPathSsId_F14 = 0; break;
-                            case 13: db.DigiPathSsId_F15 = 0; break;
-                            case 14: db.DigiPathSsId_F16 = 0; break;
-                            case 15: db.DigiPathSsId_F17 = 0; break;
-                            case 16: db.DigiPathSsId_F18 = 0; break;
-                            case 17: db.DigiPathSsId_F21 = 0; break;
-                            case 18: db.DigiPathSsId_F22 = 0; break;
-                            case 19: db.DigiPathSsId_F23 = 0; break;
-                            case 20: db.DigiPathSsId_F24 = 0; break;
-                            case 21: db.DigiPathSsId_F25 = 0; break;
-                            case 22: db.DigiPathSsId_F26 = 0; break;
-                            case 23: db.DigiPathSsId_F27 = 0; break;
-                            case 24: db.DigiPathSsId_F28 = 0; break;
-                            case 25: db.MsgReply_CallSignSsId = 0; break;
-                            case 26: db.AprsRingerCallSsId_1 = 0; break;
-                            case 27: db.AprsRingerCallSsId_2 = 0; break;
-                            case 28: db.AprsRingerCallSsId_3 = 0; break;
-                            case 29: db.AprsRingerCallSsId_4 = 0; break;
-                            case 30: db.AprsRingerCallSsId_5 = 0; break;
-                            case 31: db.AprsRingerCallSsId_6 = 0; break;
-                            case 32: db.AprsRingerCallSsId_7 = 0; break;
-                            case 33: db.AprsRingerCallSsId_8 = 0; break;
+                            case CallsignCtrls.E_CALLSIGN_APRS: db.AprsCommon_CallsignSsId = 0; break;
+                            case CallsignCtrls.E_CALLSIGN_DIGI_PATH_P11: db.DigiPathSsId_P11 = 0; break;
+                            case CallsignCtrls.E_CALLSIGN_DIGI_PATH_P12: db.DigiPathSsId_P12 = 0; break;
+                            case CallsignCtrls.E_CALLSIGN_DIGI_PATH_P21: db.DigiPathSsId_P21 = 0; break;
+                            case CallsignCtrls.E_CALLSIGN_DIGI_PATH_P22: db.DigiPathSsId_P22 = 0; break;
+                            case CallsignCtrls.E_CALLSIGN_DIGI_PATH_P31: db.DigiPathSsId_P31 = 0; break;
+                            case CallsignCtrls.E_CALLSIGN_DIGI_PATH_P32: db.DigiPathSsId_P32 = 0; break;
+                            case CallsignCtrls.E_CALLSIGN_DIGI_PATH_P41: db.DigiPathSsId_P41 = 0; break;
+                            case CallsignCtrls.E_CALLSIGN_DIGI_PATH_P42: db.DigiPathSsId_P42 = 0; break;
+                            case CallsignCtrls.E_CALLSIGN_DIGI_PATH_F11: db.DigiPathSsId_F11 = 0; break;
+                            case CallsignCtrls.E_CALLSIGN_DIGI_PATH_F12: db.DigiPathSsId_F12 = 0; break;
+                            case CallsignCtrls.E_CALLSIGN_DIGI_PATH_F13: db.DigiPathSsId_F13 = 0; break;
+                            case CallsignCtrls.E_CALLSIGN_DIGI_PATH_F14: db.DigiPathSsId_F14 = 0; break;
+                            case CallsignCtrls.E_CALLSIGN_DIGI_PATH_F15: db.DigiPathSsId_F15 = 0; break;
+                            case CallsignCtrls.E_CALLSIGN_DIGI_PATH_F16: db.DigiPathSsId_F16 = 0; break;
+                            case CallsignCtrls.E_CALLSIGN_DIGI_PATH_F17: db.DigiPathSsId_F17 = 0; break;
+                            case CallsignCtrls.E_CALLSIGN_DIGI_PATH_F18: db.DigiPathSsId_F18 = 0; break;
+                            case CallsignCtrls.E_CALLSIGN_DIGI_PATH_F21: db.DigiPathSsId_F21 = 0; break;
+                            case CallsignCtrls.E_CALLSIGN_DIGI_PATH_F22: db.DigiPathSsId_F22 = 0; break;
+                            case CallsignCtrls.E_CALLSIGN_DIGI_PATH_F23: db.DigiPathSsId_F23 = 0; break;
+                            case CallsignCtrls.E_CALLSIGN_DIGI_PATH_F24: db.DigiPathSsId_F24 = 0; break;
+                            case CallsignCtrls.E_CALLSIGN_DIGI_PATH_F25: db.DigiPathSsId_F25 = 0; break;
+                            case CallsignCtrls.E_CALLSIGN_DIGI_PATH_F26: db.DigiPathSsId_F26 = 0; break;
+                            case CallsignCtrls.E_CALLSIGN_DIGI_PATH_F27: db.DigiPathSsId_F27 = 0; break;
+                            case CallsignCtrls.E_CALLSIGN_DIGI_PATH_F28: db.DigiPathSsId_F28 = 0; break;
+                            case CallsignCtrls.E_CALLSIGN_REPLY: db.MsgReply_CallSignSsId = 0; break;
+                            case CallsignCtrls.E_CALLSIGN_APRS_RINGER_CALL_1: db.AprsRingerCallSsId_1 = 0; break;
+                            case CallsignCtrls.E_CALLSIGN_APRS_RINGER_CALL_2: db.AprsRingerCallSsId_2 = 0; break;
+                            case CallsignCtrls.E_CALLSIGN_APRS_RINGER_CALL_3: db.AprsRingerCallSsId_3 = 0; break;
+                            case CallsignCtrls.E_CALLSIGN_APRS_RINGER_CALL_4: db.AprsRingerCallSsId_4 = 0; break;
+                            case CallsignCtrls.E_CALLSIGN_APRS_RINGER_CALL_5: db.AprsRingerCallSsId_5 = 0; break;
+                            case CallsignCtrls.E_CALLSIGN_APRS_RINGER_CALL_6: db.AprsRingerCallSsId_6 = 0; break;
+                            case CallsignCtrls.E_CALLSIGN_APRS_RINGER_CALL_7: db.AprsRingerCallSsId_7 = 0; break;
+                            case CallsignCtrls.E_CALLSIGN_APRS_RINGER_CALL_8: db.AprsRingerCallSsId_8 = 0; break;
                         }
 
                         CallsignSsIdArray[index].Enabled = false;

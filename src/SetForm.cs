@@ -42,11 +42,11 @@ namespace ADMS12
         private System.Resources.ResourceManager resources = new System.Resources.ResourceManager("ADMS12.Strings", typeof(DataForm).Assembly);
 
         /// <summary>
-        /// Both arrays hold 34 slots, index-matched: each callsign code box pairs with the
-        /// identifier combo box at the same index.
+        /// Both arrays hold one slot per CallsignCtrls entry, index-matched: each callsign code box
+        /// pairs with the identifier combo box at the same index.
         /// </summary>
-        private TextBox[] CallsignCodeArray = new TextBox[34];
-        private ComboBox[] CallsignSsIdArray = new ComboBox[34];
+        private TextBox[] CallsignCodeArray = new TextBox[(int)CallsignCtrls.E_CALLSIGN_MAX];
+        private ComboBox[] CallsignSsIdArray = new ComboBox[(int)CallsignCtrls.E_CALLSIGN_MAX];
 
         public SetForm()
         {
