@@ -739,17 +739,17 @@ namespace ADMS12
             // Rebuilds the low-speed choices as "1"+unit, "2"+unit and so on, one per existing
             // item, so the count of choices never changes. For example, with three items and unit
             // text "km/h" the list becomes 1km/h, 2km/h, 3km/h.
-            string[] tmpAppearSpeed_kmh = new string[cmb_AprsCommon_LwSpd.Items.Count];
-            for (int i = 0; i < tmpAppearSpeed_kmh.Length; i++)
+            string[] tmpAppearSpeed = new string[cmb_AprsCommon_LwSpd.Items.Count];
+            for (int i = 0; i < tmpAppearSpeed.Length; i++)
             {   
-                tmpAppearSpeed_kmh[i] = ((i + 1) + SpeedUnitText);
+                tmpAppearSpeed[i] = ((i + 1) + SpeedUnitText);
             }
 
             // The stored index is read before Clear, because clearing the items resets the combo's
             // selection and, through its binding, could push that reset back into db.
             int last_LwSpd_SelIndex = db.AprsCommon_LwSpd;             //直前のSel
             cmb_AprsCommon_LwSpd.Items.Clear();                 //低速時ビーコンレート(小単位なので無理やり)
-            cmb_AprsCommon_LwSpd.Items.AddRange(tmpAppearSpeed_kmh);
+            cmb_AprsCommon_LwSpd.Items.AddRange(tmpAppearSpeed);
             // Restoring by index relies on the rebuilt list having the same length as before; a
             // stored index at or above that length makes this assignment throw.
             cmb_AprsCommon_LwSpd.SelectedIndex = last_LwSpd_SelIndex;
